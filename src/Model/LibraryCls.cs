@@ -1,0 +1,237 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Data.SQLite;
+using Calnelor.Class;
+using static Calnelor.Class.Enums;
+using System.Windows.Forms;
+
+namespace Calnelor.Model
+{
+    class LibraryCls
+    {
+        DatabaseCls objDatabase = new DatabaseCls();
+
+        public LibraryCls()
+        {
+            objDatabase.OpenConnetcion();
+            // The key is (id, kind), so the same id can appear once per kind. delete_flag and
+            // update_flag start at 0 when an insert leaves them out.
+            new SQLiteCommand("CREATE TABLE IF NOT EXISTS `libraries` ( `id` INTEGER, `id_contents`  TEXT, `lang_id` INTEGER, `product_name`  TEXT, `version` TEXT, `file`  TEXT, `file_url`  TEXT, `thumbnail`  TEXT, `thumbnail_file`  TEXT, `kind`  INTEGER, `local_path` TEXT, `file_size` INTEGER, `delete_flag` INTEGER DEFAULT 0, `update_flag` INTEGER DEFAULT 0, `web_url` TEXT, `open_at` TEXT, PRIMARY KEY(`id`, `kind`)); ", objDatabase.objConnection).ExecuteNonQuery();
+            objDatabase.CloseConnection();
+
+        }
+        public void setLibrary(Dictionary<string, dynamic> objData)
+        {
+            
+
+            Dictionary<string, object> Dic = new Dictionary<string, object>();
+
+            // Only id_contents and kind narrow this lookup. intDeleted keeps its default of 0, so
+            // rows marked deleted are not found, and the method then takes the INSERT path.
+            Dic = getLibraries(0, objData["kind"], objData["id_contents"]);
+
+            string strSql = "";
+            // With no matching row a new one is inserted with both flags at 0. Otherwise the
+            // existing row is rewritten.
+            if ( Dic.Count() == 0)
+            {
+                strSql = "INSERT INTO `libraries` (`id`, `id_contents`, `lang_id`, `product_name`, `version`, `file`, `file_url`, `thumbnail`, `thumbnail_file`, `kind`, `local_path`, `file_size`, `web_url`, `open_at`, `delete_flag`, `update_flag`) VALUES " +
+                    " (@id, @id_contents, @lang_id, @product_name, @version, @file, @file_url, @thumbnail, @thumbnail_file, @kind, @local_path, @file_size, @web_url, @open_at, 0, 0)";
+            } else {
+                // The row is matched by id_contents and kind, not by the key, so `id` itself can
+                // change here. update_flag is reset to 0 because saving fresh data means the item
+                // is current. delete_flag is left alone.
+                strSql = "UPDATE `libraries` SET `id` = @id, `lang_id` = @lang_id, `product_name` = @product_name, `version` = @version, `file` = @file, `file_url` = @file_url, `thumbnail` = @thumbnail, `thumbnail_file` = @thumbnail_file, `local_path` = @local_path, `file_size` = @file_size, `web_url` = @web_url, `open_at` = @open_at, `update_flag` = 0 WHERE `id_contents` = @id_contents AND `kind` = @kind ";
+            }
+
+            var SQL = new SQLiteCommand(strSql, objDatabase.objConnection);
+            objDatabase.OpenConnetcion();
+
+            SQL.CommandType = System.Data.CommandType.Text;
+            // Every key read here must exist in objData, or the dictionary indexer throws before
+            // anything is written. Only web_url is optional.
+            SQL.Parameters.AddWithValue("@id", objData["id"]);
+            SQL.Parameters.AddWithValue("@id_contents", objData["id_contents"]);
+            SQL.Parameters.AddWithValue("@product_name", objData["product_name"]);
+            SQL.Parameters.AddWithValue("@version", objData["version"]);
+            SQL.Parameters.AddWithValue("@lang_id", objData["lang_id"]);
+            SQL.Parameters.AddWithValue("@file", objData["file"]);
+            SQL.Parameters.AddWithValue("@file_url", objData["file_url"]);
+            SQL.Parameters.AddWithValue("@thumbnail", objData["thumbnail"]);
+            SQL.Parameters.AddWithValue("@thumbnail_file", objData["thumbnail_file"]);
+            SQL.Parameters.AddWithValue("@kind", objData["kind"]);
+            SQL.Parameters.AddWithValue("@local_path", objData["local_path"]);
+            SQL.Parameters.AddWithValue("@file_size", objData["file_size"]);
+            if (objData.ContainsKey("web_url"))
+            {
+                SQL.Parameters.AddWithValue("@web_url", objData["web_url"]);
+            }
+            else
+            {
+                // A missing web_url is stored as an empty string rather than NULL.
+                SQL.Parameters.AddWithValue("@web_url", "");
+            }
+            // The timestamp is stored as text in the current culture's format, so its order and
+            // format follow the machine's settings.
+            SQL.Parameters.AddWithValue("@open_at", DateTime.Now.ToString());
+
+            SQL.ExecuteNonQuery();
+            objDatabase.CloseConnection();
+        }
+
+        /// <summary>
+        /// Each filter is skipped at its default: ingId &lt;= 0, intKind &lt; 0, intLangId &lt;= 0,
+        /// or an empty string. intDeleted defaults to 0, which hides soft-deleted rows. Pass a
+        /// negative value to include them.
+        /// </summary>
+        public Dictionary<string, object> getLibraries( long ingId = 0, long intKind = -1, string strIdContents = "", long intLangId = 0, long intDeleted = 0, string strKeywork = "", string strOrderBy = "")
+        {
+
+            Dictionary<string, object> Dicret = new Dictionary<string, object>();
+
+            string strSql = "SELECT * FROM `libraries` WHERE 1=1 ";
+            if (ingId > 0)
+            {
+                strSql += " AND `id` = " + ingId.ToString();
+            }
+            if (strIdContents != "")
+            {
+                strSql += " AND `id_contents` = @id_contents";
+            }
+            if (intKind >=0)
+            {
+                strSql += " AND `kind` = " + intKind.ToString();
+            }
+            if (intLangId > 0)
+            {
+                strSql += " AND `lang_id` = " + intLangId.ToString();
+            }
+            if (intDeleted >= 0)
+            {
+                strSql += " AND `delete_flag` = " + intDeleted.ToString();
+            }
+
+            // The keyword matches a substring of either product_name or version. For example, "2"
+            // becomes "%2%".
+            if (strKeywork != "")
+            {
+                strSql += " AND (`product_name` LIKE @keyword OR `version` LIKE @keyword)";
+            }
+
+            if (strOrderBy != "")
+            {
+                strSql += " ORDER BY" + strOrderBy;   
+            }
+            else
+            {
+                strSql += " ORDER BY id DESC";
+            }
+
+            var SQL = new SQLiteCommand(strSql, objDatabase.objConnection);
+            if (strIdContents != "")
+            {
+                SQL.Parameters.AddWithValue("@id_contents", strIdContents ?? "");
+            }
+            if (strKeywork != "")
+            {
+                // The % wildcards are added here, so callers pass the bare keyword.
+                SQL.Parameters.AddWithValue("@keyword", "%" + strKeywork + "%");
+            }
+            objDatabase.OpenConnetcion();
+            // With no rows the method returns an empty dictionary, never null.
+            var DR = SQL.ExecuteReader();
+            if (DR.HasRows)
+            {
+                int i = 0;
+                while (DR.Read())
+                {
+                    Dictionary<string, object> Dicvar = new Dictionary<string, object>();
+                    // These casts require id, lang_id, kind and update_flag to hold integers.
+                    // file_size is returned as a string, and open_at and delete_flag are not
+                    // returned.
+                    Dicvar.Add("id", (long)DR["id"]);
+                    Dicvar.Add("product_name", DR["product_name"].ToString());
+                    Dicvar.Add("version", DR["version"].ToString());
+                    Dicvar.Add("id_contents", DR["id_contents"].ToString());
+                    Dicvar.Add("lang_id", (long)DR["lang_id"]);
+                    Dicvar.Add("file", DR["file"].ToString());
+                    Dicvar.Add("file_url", DR["file_url"].ToString());
+                    Dicvar.Add("thumbnail", DR["thumbnail"].ToString());
+                    Dicvar.Add("thumbnail_file", DR["thumbnail_file"].ToString());
+                    Dicvar.Add("kind", (long)DR["kind"]);
+                    Dicvar.Add("local_path", DR["local_path"].ToString());
+                    Dicvar.Add("file_size", DR["file_size"].ToString());
+                    Dicvar.Add("web_url", DR["web_url"].ToString());
+                    Dicvar.Add("update_flag", (long)DR["update_flag"]);
+
+                    // Results are keyed "0", "1", "2", and so on, in query order, so callers can
+                    // walk them by index while keeping the sort.
+                    Dicret.Add(i.ToString(), Dicvar);
+                    i++;
+                }
+            }
+            objDatabase.CloseConnection();
+
+
+            return Dicret;
+        }
+
+        /// <summary>
+        /// This permanently deletes the row. setDeleteLibrary only sets a flag.
+        /// </summary>
+        public void removeLibrary(int intLibraryId, int intKind = 0)
+        {
+            // Both id and kind are needed to hit a single row, since together they form the key.
+            // intKind defaults to 0.
+            var SQL = new SQLiteCommand("DELETE FROM `libraries` WHERE `id` = @id AND `kind` = @kind", objDatabase.objConnection);
+            objDatabase.OpenConnetcion();
+            SQL.CommandType = System.Data.CommandType.Text;
+            SQL.Parameters.AddWithValue("@id", intLibraryId.ToString());
+            SQL.Parameters.AddWithValue("@kind", intKind.ToString());
+            SQL.ExecuteNonQuery();
+            objDatabase.CloseConnection();
+        }
+        /// <summary>
+        /// This only refreshes open_at and leaves the other columns as they are.
+        /// </summary>
+        public void setOpenLibrary(int intLibraryId, int intKind = 0)
+        {
+            var SQL = new SQLiteCommand("UPDATE `libraries` SET  `open_at` = @open_at WHERE `id` = @id AND `kind` = @kind", objDatabase.objConnection);
+            objDatabase.OpenConnetcion();
+            SQL.CommandType = System.Data.CommandType.Text;
+            SQL.Parameters.AddWithValue("@id", intLibraryId.ToString());
+            SQL.Parameters.AddWithValue("@kind", intKind.ToString());
+            SQL.Parameters.AddWithValue("@open_at", DateTime.Now.ToString());
+            SQL.ExecuteNonQuery();
+            objDatabase.CloseConnection();
+        }
+        public void setDeleteLibrary(int intLibraryId, int intKind = 0)
+        {
+            // This is a soft delete. The row stays, but getLibraries hides it at the default
+            // intDeleted of 0, and setLibrary then no longer sees it.
+            var SQL = new SQLiteCommand("UPDATE `libraries` SET  `delete_flag` = 1 WHERE `id`  = @id AND `kind` = @kind", objDatabase.objConnection);
+            objDatabase.OpenConnetcion();
+            SQL.CommandType = System.Data.CommandType.Text;
+            SQL.Parameters.AddWithValue("@id", intLibraryId.ToString());
+            SQL.Parameters.AddWithValue("@kind", intKind.ToString());
+            SQL.ExecuteNonQuery();
+            objDatabase.CloseConnection();
+        }
+        /// <summary>
+        /// The default of 0 clears the flag. Pass a non-zero value to mark the item as needing an
+        /// update.
+        /// </summary>
+        public void setUpdateLibrary(int intLibraryId, int intKind = 0, int update_flag = 0)
+        {
+            var SQL = new SQLiteCommand("UPDATE `libraries` SET  `update_flag` = @update_flag WHERE `id`  = @id AND `kind` = @kind", objDatabase.objConnection);
+            objDatabase.OpenConnetcion();
+            SQL.CommandType = System.Data.CommandType.Text;
+            SQL.Parameters.AddWithValue("@id", intLibraryId.ToString());
+            SQL.Parameters.AddWithValue("@kind", intKind.ToString());
+            SQL.Parameters.AddWithValue("@update_flag", update_flag.ToString());
+            SQL.ExecuteNonQuery();
+            objDatabase.CloseConnection();
+        }
+    }
+}
