@@ -1,5 +1,3 @@
-using Calnelor.Common;
-using Calnelor.Controllers;
 using Calnelor.Model;
 using Calnelor.Properties;
 using Newtonsoft.Json;

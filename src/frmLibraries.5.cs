@@ -5,8 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Calnelor.Properties;
-using Socket.Quobject.SocketIoClientDotNet.Client;
-using AxAcroPDFLib;
 using AxWMPLib;
 using System.IO.Compression;
 using Calnelor.Model;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Calnelor.Model;
 using Calnelor.Properties;
-using Calnelor.Modules;
 using System.Drawing;
 namespace Calnelor
 {
@@ -73,7 +72,7 @@ namespace Calnelor
         private PictureBox picUpdate;
         private int intDisplay = 1;
         private string strFileDownloadPath = "";
-        private Dictionary<string, object> dicAddLibraryData = new Dictionary<string, object>();
+        private Dictionary<string, dynamic> dicAddLibraryData = new Dictionary<string, dynamic>();
 
         public frmLibraries()
         {
@@ -137,7 +136,7 @@ namespace Calnelor
         /// becomes visible.
         /// </summary>
         private string strSortBy = "`open_at` DESC";
-        private object arrFileClicked;
+        private dynamic arrFileClicked;
         LibraryCls objLibrary = new LibraryCls();
         private void frmLibraries_Load(object sender, EventArgs e)
         {
