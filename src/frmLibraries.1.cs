@@ -19,8 +19,11 @@ namespace Calnelor
             picSearchBox.Left = picSortBox.Left - picSearchBox.Width - 20;
             lbTopPageTitle.Left = (this.Width - lbTopPageTitle.Width) / 2;
 
+            // The page's panel is as tall as the whole main window, so the footer goes to the
+            // bottom of what the main window shows.
+            int intHeight = Math.Min(this.ClientSize.Height, (this.TopLevelControl ?? this).ClientSize.Height);
             pnControls.Width = this.Width + 2;
-            pnControls.Top = this.ClientSize.Height - pnControls.Height + 1;
+            pnControls.Top = intHeight - pnControls.Height + 1;
             int intTab = pnControls.Width / 5;
             Panel[] arrTabs = { pnLibrary, pnProduct, pnManual, pnMovie, pnSetting };
             for (int i = 0; i < arrTabs.Length; i++)
@@ -32,10 +35,10 @@ namespace Calnelor
             {
                 pnKind.Size = new Size(Math.Max(0, this.ClientSize.Width - 40), Math.Max(0, pnControls.Top - pnKind.Top - 10));
             }
-            pnMask.Size = this.ClientSize;
+            pnMask.Size = new Size(this.ClientSize.Width, intHeight);
             lwSort.Location = new Point(picSortBox.Right - lwSort.Width, pnTopTitle.Bottom);
             pnSearch.Location = new Point(this.ClientSize.Width - pnSearch.Width - 10, pnTopTitle.Bottom);
-            pnDownloading.Location = new Point((this.ClientSize.Width - pnDownloading.Width) / 2, (this.ClientSize.Height - pnDownloading.Height) / 2);
+            pnDownloading.Location = new Point((this.ClientSize.Width - pnDownloading.Width) / 2, (intHeight - pnDownloading.Height) / 2);
 
             resizeItems(pnListAll);
             resizeItems(pnListCatalog);
