@@ -131,13 +131,13 @@ namespace Calnelor
                 }
             }
 
-            // Each entry from getLibraries is deleted on the server. delServer drops the local row
-            // only after a non-"NG" reply, so a failed delete is left for a later start. kind must
-            // parse as an int.
+            // Each entry marked deleted (intDeleted 1) is deleted on the server. delServer drops the
+            // local row only after a non-"NG" reply, so a failed delete is left for a later start.
+            // kind must parse as an int.
             if (Class.CommonCls.checkNetwork())
             {
                 Dictionary<string, object> reLibrary = new Dictionary<string, object>();
-                reLibrary = objLibrary.getLibraries();
+                reLibrary = objLibrary.getLibraries(0, -1, "", 0, 1);
                 foreach (KeyValuePair<string, dynamic> entry in reLibrary)
                 {
                     delServer(entry.Value["id"].ToString(), entry.Value["id_contents"], int.Parse(entry.Value["kind"].ToString()));
@@ -173,7 +173,7 @@ namespace Calnelor
                     break;
                 //TEAC	3
                 case 3:
-                    apiUrl = Config.apiUrl + "manual/deletebookshelf";//Teaching Movie
+                    apiUrl = Config.apiUrl + "material/deletebookshelf";//Teaching Movie
                     dictParam.Add("material_id", idcontent);//Teaching Movie
                     break;
                 //FQVO	4
