@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Resources;
@@ -140,14 +139,7 @@ namespace Calnelor
             pnMask.Hide();
             pnDownloadBox.Hide();
             pnMoviePlay_MouseLeave(sender, e);
-            try
-            {
-                Process.Start(arrFileClicked.local_path + "/" + arrFileClicked.file);
-            }
-            catch (Exception ex)
-            {
-                Console.WriteLine("The process failed: {0}", ex.Message);
-            }
+            frmMain.StartShell(arrFileClicked.local_path + "/" + arrFileClicked.file);
             objLibrary.setOpenLibrary((int)arrFileClicked.id, (int)arrFileClicked.kind);
         }
 

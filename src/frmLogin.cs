@@ -386,7 +386,7 @@ namespace Calnelor
         private void lbLinkGrCompanies_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // The relative path depends on the language last applied by setLanguage.
-            System.Diagnostics.Process.Start(Config.urlCalnelor + strGroupLink);
+            frmMain.OpenUrl(Config.urlCalnelor + strGroupLink);
         }
     }
 }

@@ -627,7 +627,7 @@ namespace Calnelor
                 try
                 {
                     // デフォルトブラウザでリンクを開く
-                    Process.Start(url);
+                    StartShell(url);
                     return true;
                 }
                 catch (System.ComponentModel.Win32Exception)
@@ -640,6 +640,22 @@ namespace Calnelor
             }
 
             return false;
+        }
+
+        /// <summary>
+        /// Opens a link or a file with the program the desktop has for it. Mono 6 no longer hands
+        /// them to xdg-open by itself, so there it is called directly.
+        /// </summary>
+        public static void StartShell(string target)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + target + "\"");
+            }
+            else
+            {
+                Process.Start(target);
+            }
         }
 
         private void pnContainer_Resize(object sender, EventArgs e)
