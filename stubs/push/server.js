@@ -51,6 +51,7 @@ io.on('connection', socket => {
     }
   });
   socket.on('disconnect', () => users.delete(socket.id));
+  socket.on('error', e => console.log('socket error', e.message));
 });
 
 server.listen(PORT, '127.0.0.1', () => console.log('push stub on 127.0.0.1:' + PORT));

@@ -1,0 +1,244 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Calnelor.Class;
+using Newtonsoft.Json;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Calnelor.Tests
+{
+    /// <summary>
+    /// Runs the stubs and the program in this process: frmMain on its own UI thread, as
+    /// Program.Main runs it, in a fresh working folder with the statics a new process would have.
+    /// </summary>
+    public static class App
+    {
+        public const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        public static readonly string Root = FindRoot();
+        public static string WorkDir;
+        public static frmMain Main;
+        private static Thread uiThread;
+        private static Process api, push;
+
+
+        static App()
+        {
+            // The browser the shell hands links and files to writes what it got into a file.
+            string browser = Path.Combine(Path.GetTempPath(), "calnelor-browser.sh");
+            File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" >> \"" + Opened + "\"\n");
+            Process.Start("chmod", "+x " + browser).WaitForExit();
+            Environment.SetEnvironmentVariable("BROWSER", browser);
+            push = StartNode("stubs/push/server.js", 5081);
+        }
+
+        public static readonly string Opened = Path.Combine(Path.GetTempPath(), "calnelor-opened.txt");
+
+        static string FindRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "stubs")))
+            {
+                dir = Path.GetDirectoryName(dir);
+            }
+            return dir;
+        }
+
+        public static void StartApi() { api = StartNode("stubs/api/server.js", 5080); }
+
+        public static void StopApi()
+        {
+            if (api != null && !api.HasExited)
+            {
+                api.StandardInput.Close();
+                api.WaitForExit();
+            }
+        }
+
+        /// <summary>
+        /// The stub ends when its input closes, so it also ends with this process.
+        /// </summary>
+        static Process StartNode(string script, int port)
+        {
+            var p = Process.Start(new ProcessStartInfo("sh", "-c 'node \"" + Path.Combine(Root, script) + "\" & read _; kill $!'")
+            { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true });
+            p.OutputDataReceived += (s, e) => { };
+            p.ErrorDataReceived += (s, e) => { if (e.Data != null) Console.Error.WriteLine(e.Data); };
+            p.BeginOutputReadLine();
+            p.BeginErrorReadLine();
+            Wait(() =>
+            {
+                using (var client = new TcpClient())
+                {
+                    try { client.Connect("127.0.0.1", port); return true; } catch (SocketException) { return false; }
+                }
+            }, "the stub on port " + port);
+            return p;
+        }
+
+        /// <summary>
+        /// Starts the program anew, as a new process would: seed prepares the working folder
+        /// first (through the program's own classes), then frmMain is made and shown, and the
+        /// splash gives way to the top page.
+        /// </summary>
+        public static void Start(Action seed = null)
+        {
+            if (Main != null && uiThread.IsAlive)
+            {
+                Ui(() => Main.Close());
+                uiThread.Join(10000);
+            }
+            StopApi();
+            StartApi();
+            WorkDir = Path.Combine(Path.GetTempPath(), "calnelor-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(WorkDir);
+            Environment.CurrentDirectory = WorkDir;
+            seed?.Invoke();
+            frmMain.lstPage.Clear();
+            frmMain.arrLanguages.Clear();
+            frmMain.strSessionId = "";
+            frmMain.cookieStore = new CookieContainer();
+            frmMain.objLogin = new LoginCls();
+            frmMain.socket?.Close();
+            frmMain.socket = null;
+            frmMain created = null;
+            uiThread = new Thread(() =>
+            {
+                created = new frmMain();
+                Application.Run(created);
+            });
+            uiThread.SetApartmentState(ApartmentState.STA);
+            uiThread.IsBackground = true;
+            uiThread.Start();
+            Wait(() => created != null && created.IsHandleCreated, "the main window");
+            Main = created;
+            Wait(() => Ui(() => frmMain.lstIndex) == 0, "the top page");
+        }
+
+        public static void Wait(Func<bool> condition, string what, int ms = 20000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                Assert.True(watch.ElapsedMilliseconds < ms, "timed out waiting for " + what);
+                Thread.Sleep(50);
+            }
+        }
+
+        public static T Ui<T>(Func<T> f)
+        {
+            try { return (T)Main.Invoke(f); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        public static void Ui(Action a) { Ui(() => { a(); return 0; }); }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            try { return target.GetType().GetMethod(method, All).Invoke(target, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        /// <summary>
+        /// A click on a control, through the handler its form wires to it.
+        /// </summary>
+        public static void Click(object form, string handler) { Ui(() => Call(form, handler, form, EventArgs.Empty)); }
+
+        public static T Get<T>(object target, string field) { return (T)target.GetType().GetField(field, All).GetValue(target); }
+
+        public static T Page<T>(int index) where T : Form { return Ui(() => (T)frmMain.lstPage[index].Controls[0]); }
+
+        /// <summary>
+        /// Runs the action on the UI thread and answers the modal dialog it opens: answer gets
+        /// the dialog's window and closes it. Returns that window's class name and text.
+        /// </summary>
+        public static string WithDialog(Action action, Action<Form> answer)
+        {
+            Form before = Ui(() => Form.ActiveForm);
+            IAsyncResult run = Main.BeginInvoke(action);
+            Form dialog = null;
+            Wait(() => run.IsCompleted || (dialog = Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal))) != null, "a dialog");
+            if (dialog == null)
+            {
+                Main.EndInvoke(run);
+                return null;
+            }
+            string text = Ui(() => dialog.GetType().Name + ": " + string.Join(" ", dialog.GetType().GetFields(All)
+                .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(dialog))));
+            Ui(() => answer(dialog));
+            Wait(() => run.IsCompleted, "the dialog to close");
+            Main.EndInvoke(run);
+            return text;
+        }
+
+        public static string Lib(long id) { return Path.Combine(WorkDir, "lib", id.ToString()); }
+
+        /// <summary>
+        /// A stored customer whose library holds four items of the API stub's bookshelf, each with
+        /// its file in its own folder.
+        /// </summary>
+        public static void SeedCustomer()
+        {
+            var user = new Model.UserCls();
+            user.access_token = "customer-token-1";
+            user.setUser();
+            AddItem(101, "M001", 1, "Cutter manual", "1.0", "cutter_1.0.pdf", "/files/manual/M001");
+            AddItem(102, "V001", 2, "Setup movie", "1.0", "setup.mp4", "/files/movie/V001");
+            AddItem(103, "C001", 0, "Product catalog", "2024", "catalog.pdf", "http://127.0.0.1:5080/files/catalog/C001/catalog.pdf");
+            AddItem(104, "M002", 1, "Press manual", "3.0", "press.pdf", "/files/manual/M002");
+        }
+
+        public static void SeedStaff()
+        {
+            var user = new Model.UserCls();
+            user.id = 2;
+            user.access_token = "staff-token-1";
+            user.user_kind = "staff";
+            user.setUser();
+            AddItem(201, "T001", 3, "Sales material", "1.0", "sales_1.0.pdf", "/files/material/T001");
+        }
+
+        public static void AddItem(long id, string idContents, int kind, string name, string version, string file, string fileUrl, string localPath = null)
+        {
+            // An item given its own path has no files there.
+            if (localPath == null)
+            {
+                localPath = Lib(id);
+                Directory.CreateDirectory(localPath);
+                File.WriteAllText(Path.Combine(localPath, file), name);
+            }
+            new Model.LibraryCls().setLibrary(new Dictionary<string, dynamic>
+            {
+                { "id", id }, { "id_contents", idContents }, { "product_name", name }, { "version", version },
+                { "lang_id", 1L }, { "file", file }, { "file_url", fileUrl }, { "thumbnail", "" }, { "thumbnail_file", "" },
+                { "kind", kind }, { "local_path", localPath }, { "file_size", (long)name.Length }
+            });
+        }
+
+        /// <summary>
+        /// A call to the API stub as a browser would make it, with a session of its own.
+        /// </summary>
+        public static dynamic Api(string path, object body = null, string email = "customer@example.com", string password = "customer-pass")
+        {
+            using (var client = new Class.CookieWebClientCls())
+            {
+                client.Encoding = Encoding.UTF8;
+                client.Headers.Add("Authorization", "Basic " + Properties.Config.AUTHORIZATION);
+                client.UploadString(Properties.Config.apiUrl + "login/index", JsonConvert.SerializeObject(new { email, password }));
+                client.Headers.Add("Authorization", "Basic " + Properties.Config.AUTHORIZATION);
+                string reply = body == null ? client.DownloadString(Properties.Config.apiUrl + path)
+                    : client.UploadString(Properties.Config.apiUrl + path, JsonConvert.SerializeObject(body));
+                return JsonConvert.DeserializeObject(reply);
+            }
+        }
+    }
+}
