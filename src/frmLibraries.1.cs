@@ -139,7 +139,8 @@ namespace Calnelor
             pnMask.Hide();
             pnDownloadBox.Hide();
             pnMoviePlay_MouseLeave(sender, e);
-            frmMain.StartShell(arrFileClicked.local_path + "/" + arrFileClicked.file);
+            string strFile = arrFileClicked.local_path + "/" + arrFileClicked.file;
+            frmMain.StartShell(strFile);
             objLibrary.setOpenLibrary((int)arrFileClicked.id, (int)arrFileClicked.kind);
         }
 

@@ -169,8 +169,8 @@ namespace Calnelor
                 {
                     System.Uri uri = new Uri(file_url);
                     WebClient webClient = new WebClient();
-                    // Only the main file has a completion handler; the thumbnail download is not
-                    // awaited or reported.
+                    // Only the main file has a completion handler. The thumbnail is fetched whole
+                    // before that handler can run, since the list it redraws reads the thumbnail.
                     webClient.DownloadFileCompleted += new AsyncCompletedEventHandler(DownloadCompleted);
                     webClient.DownloadFileAsync(uri, strFileDownloadPath + "/" + Path.GetFileName(uri.LocalPath));
 
@@ -179,7 +179,7 @@ namespace Calnelor
                         System.Uri uriThumb = new Uri(thumbnail_file_url);
                         WebClient webClientThumb = new WebClient();
                         // The thumbnail is saved in a "thumb" subfolder under the same local path.
-                        webClientThumb.DownloadFileAsync(uriThumb, strFileDownloadPath + "/thumb/" + Path.GetFileName(uriThumb.LocalPath));
+                        webClientThumb.DownloadFile(uriThumb, strFileDownloadPath + "/thumb/" + Path.GetFileName(uriThumb.LocalPath));
                     }
 
                 }

@@ -54,7 +54,7 @@ namespace Calnelor
                 {
                     NameProduct = row["product_name"] + " " + row["version"],
                     FileName = row["file"],
-                    FileSize = (lngSize / 1024.0).ToString("0.0") + " KB",
+                    FileSize = lngSize.ToString("N0") + " bytes",
                     Id = row["id"].ToString(),
                     IdContent = row["id_contents"],
                     Kind = row["kind"].ToString(),

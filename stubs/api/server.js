@@ -129,12 +129,13 @@ http.createServer((req, res) => {
     const url = new URL(req.url, 'http://' + req.headers.host);
     const cookie = /PHPSESSID=([^;]+)/.exec(req.headers.cookie || '');
     let session = cookie && sessions.has(cookie[1]) ? cookie[1] : null;
-    const headers = { 'Content-Type': 'application/json; charset=utf-8' };
+    // One connection a call, so a client never sends on a connection of a stopped stub.
+    const headers = { 'Content-Type': 'application/json; charset=utf-8', 'Connection': 'close' };
     try {
       if (!url.pathname.startsWith('/api/')) {
         const file = path.join(PUBLIC, path.normalize(decodeURIComponent(url.pathname)));
         if (req.method !== 'GET' || !file.startsWith(PUBLIC) || !fs.existsSync(file) || !fs.statSync(file).isFile()) fail(404, 'no such file');
-        res.writeHead(200, { 'Content-Type': file.endsWith('.html') ? 'text/html; charset=utf-8' : 'application/octet-stream' });
+        res.writeHead(200, { 'Content-Type': file.endsWith('.html') ? 'text/html; charset=utf-8' : 'application/octet-stream', 'Connection': 'close' });
         return res.end(fs.readFileSync(file));
       }
       if (req.method === 'POST' && req.headers.authorization !== AUTHORIZATION) fail(401, 'wrong authorization');

@@ -27,7 +27,7 @@ namespace Calnelor.Tests
         public static readonly string Root = FindRoot();
         public static string WorkDir;
         public static frmMain Main;
-        private static Thread uiThread;
+        private static Control host;
         private static Process api, push;
 
 
@@ -39,6 +39,27 @@ namespace Calnelor.Tests
             Process.Start("chmod", "+x " + browser).WaitForExit();
             Environment.SetEnvironmentVariable("BROWSER", browser);
             push = StartNode("stubs/push/server.js", 5081);
+
+            // One UI thread for every start: WinForms under Mono posts completions (such as a
+            // WebClient's) to the thread that first used them, so that thread must live on. After
+            // Application.Exit it runs a new message loop.
+            Control created = null;
+            var uiThread = new Thread(() =>
+            {
+                Application.ThreadException += (s, e) => Console.Error.WriteLine("UI thread: " + e.Exception);
+                var control = new Control();
+                control.CreateControl();
+                created = control;
+                while (true)
+                {
+                    Application.Run(new ApplicationContext());
+                }
+            });
+            uiThread.SetApartmentState(ApartmentState.STA);
+            uiThread.IsBackground = true;
+            uiThread.Start();
+            Wait(() => created != null, "the UI thread");
+            host = created;
         }
 
         public static readonly string Opened = Path.Combine(Path.GetTempPath(), "calnelor-opened.txt");
@@ -61,6 +82,7 @@ namespace Calnelor.Tests
             {
                 api.StandardInput.Close();
                 api.WaitForExit();
+                Wait(() => !Listening(5080), "the API stub to stop");
             }
         }
 
@@ -69,38 +91,45 @@ namespace Calnelor.Tests
         /// </summary>
         static Process StartNode(string script, int port)
         {
+            Assert.False(Listening(port), "port " + port + " is taken before " + script + " starts");
             var p = Process.Start(new ProcessStartInfo("sh", "-c 'node \"" + Path.Combine(Root, script) + "\" & read _; kill $!'")
             { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true });
-            p.OutputDataReceived += (s, e) => { };
+            p.OutputDataReceived += (s, e) => { if (e.Data != null && Environment.GetEnvironmentVariable("STUB_LOG") != null) Console.WriteLine("STUB " + e.Data); };
             p.ErrorDataReceived += (s, e) => { if (e.Data != null) Console.Error.WriteLine(e.Data); };
             p.BeginOutputReadLine();
             p.BeginErrorReadLine();
-            Wait(() =>
-            {
-                using (var client = new TcpClient())
-                {
-                    try { client.Connect("127.0.0.1", port); return true; } catch (SocketException) { return false; }
-                }
-            }, "the stub on port " + port);
+            Wait(() => Listening(port), "the stub on port " + port);
             return p;
         }
 
+        static bool Listening(int port)
+        {
+            using (var client = new TcpClient())
+            {
+                try { client.Connect("127.0.0.1", port); return true; } catch (SocketException) { return false; }
+            }
+        }
+
         /// <summary>
-        /// Starts the program anew, as a new process would: seed prepares the working folder
-        /// first (through the program's own classes), then frmMain is made and shown, and the
-        /// splash gives way to the top page.
+        /// Starts the program anew, as a new process would, with a fresh API stub: seed prepares a
+        /// new working folder first (through the program's own classes), then frmMain is made and
+        /// shown, and the splash gives way to the top page. Restart keeps the working folder.
         /// </summary>
         public static void Start(Action seed = null)
         {
-            if (Main != null && uiThread.IsAlive)
+            WorkDir = Path.Combine(Path.GetTempPath(), "calnelor-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(WorkDir);
+            Restart(seed);
+        }
+
+        public static void Restart(Action seed = null)
+        {
+            if (Main != null && !Main.IsDisposed)
             {
                 Ui(() => Main.Close());
-                uiThread.Join(10000);
             }
             StopApi();
             StartApi();
-            WorkDir = Path.Combine(Path.GetTempPath(), "calnelor-test-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(WorkDir);
             Environment.CurrentDirectory = WorkDir;
             seed?.Invoke();
             frmMain.lstPage.Clear();
@@ -110,17 +139,12 @@ namespace Calnelor.Tests
             frmMain.objLogin = new LoginCls();
             frmMain.socket?.Close();
             frmMain.socket = null;
-            frmMain created = null;
-            uiThread = new Thread(() =>
+            Main = Ui(() =>
             {
-                created = new frmMain();
-                Application.Run(created);
+                var created = new frmMain();
+                created.Show();
+                return created;
             });
-            uiThread.SetApartmentState(ApartmentState.STA);
-            uiThread.IsBackground = true;
-            uiThread.Start();
-            Wait(() => created != null && created.IsHandleCreated, "the main window");
-            Main = created;
             Wait(() => Ui(() => frmMain.lstIndex) == 0, "the top page");
         }
 
@@ -134,9 +158,27 @@ namespace Calnelor.Tests
             }
         }
 
+        /// <summary>
+        /// Runs f on the UI thread. A call held there longer than 30 s (by a dialog no test
+        /// expected) fails, and its dialogs are closed so the next test can go on.
+        /// </summary>
         public static T Ui<T>(Func<T> f)
         {
-            try { return (T)Main.Invoke(f); }
+            IAsyncResult run = host.BeginInvoke(f);
+            if (!run.AsyncWaitHandle.WaitOne(30000))
+            {
+                string dialogs = string.Join(", ", ((string[])host.Invoke((Func<string[]>)(() =>
+                {
+                    var modal = Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToArray();
+                    foreach (Form form in modal)
+                    {
+                        form.Close();
+                    }
+                    return modal.Select(form => form.GetType().Name + " " + form.Text).ToArray();
+                }))));
+                throw new TimeoutException("the UI thread was held by: " + dialogs);
+            }
+            try { return (T)host.EndInvoke(run); }
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
@@ -163,20 +205,19 @@ namespace Calnelor.Tests
         /// </summary>
         public static string WithDialog(Action action, Action<Form> answer)
         {
-            Form before = Ui(() => Form.ActiveForm);
-            IAsyncResult run = Main.BeginInvoke(action);
+            IAsyncResult run = host.BeginInvoke(action);
             Form dialog = null;
             Wait(() => run.IsCompleted || (dialog = Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal))) != null, "a dialog");
             if (dialog == null)
             {
-                Main.EndInvoke(run);
+                host.EndInvoke(run);
                 return null;
             }
             string text = Ui(() => dialog.GetType().Name + ": " + string.Join(" ", dialog.GetType().GetFields(All)
                 .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(dialog))));
             Ui(() => answer(dialog));
             Wait(() => run.IsCompleted, "the dialog to close");
-            Main.EndInvoke(run);
+            host.EndInvoke(run);
             return text;
         }
 
@@ -213,7 +254,7 @@ namespace Calnelor.Tests
             if (localPath == null)
             {
                 localPath = Lib(id);
-                Directory.CreateDirectory(localPath);
+                Directory.CreateDirectory(Path.Combine(localPath, "thumb"));
                 File.WriteAllText(Path.Combine(localPath, file), name);
             }
             new Model.LibraryCls().setLibrary(new Dictionary<string, dynamic>

@@ -1,0 +1,20 @@
+#!/usr/bin/env bash
+# Builds the program and its tests and runs the tests under Mono. Without a DISPLAY it starts
+# Xvfb with a window manager (openbox) for them. The tests start the stubs themselves.
+set -eu
+cd "$(dirname "$0")/.."
+[ -d stubs/push/node_modules ] || (cd stubs/push && npm ci --no-audit --no-fund --silent)
+dotnet build tests/Calnelor.Tests -nologo -v q
+if [ -z "${DISPLAY:-}" ]; then
+  Xvfb :97 -screen 0 1280x900x24 >/dev/null 2>&1 &
+  xvfb=$!
+  export DISPLAY=:97
+  sleep 1
+  openbox >/dev/null 2>&1 &
+  wm=$!
+  trap 'kill $wm $xvfb' EXIT
+  sleep 1
+fi
+packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: *//')
+MONO_IOMAP=all mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+  tests/Calnelor.Tests/bin/Debug/net48/Calnelor.Tests.dll -noshadow -parallel none -xml test-results.xml "$@"
