@@ -6,9 +6,11 @@ cd "$(dirname "$0")/.."
 [ -d stubs/push/node_modules ] || (cd stubs/push && npm ci --no-audit --no-fund --silent)
 dotnet build tests/Calnelor.Tests -nologo -v q
 if [ -z "${DISPLAY:-}" ]; then
-  Xvfb :97 -screen 0 1280x900x24 >/dev/null 2>&1 &
+  n=97
+  while [ -e /tmp/.X$n-lock ]; do n=$((n + 1)); done
+  Xvfb :$n -screen 0 1280x900x24 >/dev/null 2>&1 &
   xvfb=$!
-  export DISPLAY=:97
+  export DISPLAY=:$n
   sleep 1
   openbox >/dev/null 2>&1 &
   wm=$!
@@ -17,4 +19,4 @@ if [ -z "${DISPLAY:-}" ]; then
 fi
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: *//')
 MONO_IOMAP=all mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-  tests/Calnelor.Tests/bin/Debug/net48/Calnelor.Tests.dll -noshadow -parallel none -xml test-results.xml "$@"
+  tests/Calnelor.Tests/bin/Debug/net48/Calnelor.Tests.dll -noshadow -noappdomain -parallel none -xml test-results.xml "$@"

@@ -122,20 +122,19 @@ function route(method, parts, body, session, host) {
   fail(404, 'unknown call ' + route);
 }
 
-http.createServer((req, res) => {
+const server = http.createServer((req, res) => {
   let raw = '';
   req.on('data', chunk => { raw += chunk; });
   req.on('end', () => {
     const url = new URL(req.url, 'http://' + req.headers.host);
     const cookie = /PHPSESSID=([^;]+)/.exec(req.headers.cookie || '');
     let session = cookie && sessions.has(cookie[1]) ? cookie[1] : null;
-    // One connection a call, so a client never sends on a connection of a stopped stub.
-    const headers = { 'Content-Type': 'application/json; charset=utf-8', 'Connection': 'close' };
+    const headers = { 'Content-Type': 'application/json; charset=utf-8' };
     try {
       if (!url.pathname.startsWith('/api/')) {
         const file = path.join(PUBLIC, path.normalize(decodeURIComponent(url.pathname)));
         if (req.method !== 'GET' || !file.startsWith(PUBLIC) || !fs.existsSync(file) || !fs.statSync(file).isFile()) fail(404, 'no such file');
-        res.writeHead(200, { 'Content-Type': file.endsWith('.html') ? 'text/html; charset=utf-8' : 'application/octet-stream', 'Connection': 'close' });
+        res.writeHead(200, { 'Content-Type': file.endsWith('.html') ? 'text/html; charset=utf-8' : 'application/octet-stream' });
         return res.end(fs.readFileSync(file));
       }
       if (req.method === 'POST' && req.headers.authorization !== AUTHORIZATION) fail(401, 'wrong authorization');
@@ -155,4 +154,7 @@ http.createServer((req, res) => {
     }
     console.log(req.method, req.url, res.statusCode);
   });
-}).listen(PORT, '127.0.0.1', () => console.log('api stub on 127.0.0.1:' + PORT));
+});
+// Idle connections stay open until the client closes them, so no call meets one closing.
+server.keepAliveTimeout = 0;
+server.listen(PORT, '127.0.0.1', () => console.log('api stub on 127.0.0.1:' + PORT));

@@ -18,6 +18,15 @@ using Xunit;
 namespace Calnelor.Tests
 {
     /// <summary>
+    /// Every test class joins this collection, so the program is closed after the last test.
+    /// </summary>
+    [CollectionDefinition("app")]
+    public class AppCollection : ICollectionFixture<AppCollection>, IDisposable
+    {
+        public void Dispose() { App.Stop(); }
+    }
+
+    /// <summary>
     /// Runs the stubs and the program in this process: frmMain on its own UI thread, as
     /// Program.Main runs it, in a fresh working folder with the statics a new process would have.
     /// </summary>
@@ -28,6 +37,9 @@ namespace Calnelor.Tests
         public static string WorkDir;
         public static frmMain Main;
         private static Control host;
+        private static Thread uiThread;
+        private static bool stopping;
+        private static readonly List<frmMain> started = new List<frmMain>();
         private static Process api, push;
 
 
@@ -44,13 +56,13 @@ namespace Calnelor.Tests
             // WebClient's) to the thread that first used them, so that thread must live on. After
             // Application.Exit it runs a new message loop.
             Control created = null;
-            var uiThread = new Thread(() =>
+            uiThread = new Thread(() =>
             {
                 Application.ThreadException += (s, e) => Console.Error.WriteLine("UI thread: " + e.Exception);
                 var control = new Control();
                 control.CreateControl();
                 created = control;
-                while (true)
+                while (!stopping)
                 {
                     Application.Run(new ApplicationContext());
                 }
@@ -62,11 +74,36 @@ namespace Calnelor.Tests
             host = created;
         }
 
+        /// <summary>
+        /// Closes the program and ends the UI thread and the stubs once every test has run.
+        /// </summary>
+        public static void Stop()
+        {
+            stopping = true;
+            Ui(() =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    form.Close();
+                }
+                // A tray icon left to the finalizer would reach for the display after it is gone.
+                foreach (frmMain main in started)
+                {
+                    main.notifycations.Dispose();
+                }
+                Application.ExitThread();
+            });
+            uiThread.Join(10000);
+            StopApi();
+            push.StandardInput.Close();
+            push.WaitForExit();
+        }
+
         public static readonly string Opened = Path.Combine(Path.GetTempPath(), "calnelor-opened.txt");
 
         static string FindRoot()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            string dir = Path.GetDirectoryName(typeof(App).Assembly.Location);
             while (!Directory.Exists(Path.Combine(dir, "stubs")))
             {
                 dir = Path.GetDirectoryName(dir);
@@ -74,7 +111,14 @@ namespace Calnelor.Tests
             return dir;
         }
 
-        public static void StartApi() { api = StartNode("stubs/api/server.js", 5080); }
+        /// <summary>
+        /// Also drops this process's idle connections to a stub stopped before.
+        /// </summary>
+        public static void StartApi()
+        {
+            api = StartNode("stubs/api/server.js", 5080);
+            ServicePointManager.FindServicePoint(new Uri(Properties.Config.apiUrl)).CloseConnectionGroup(null);
+        }
 
         public static void StopApi()
         {
@@ -142,6 +186,7 @@ namespace Calnelor.Tests
             Main = Ui(() =>
             {
                 var created = new frmMain();
+                started.Add(created);
                 created.Show();
                 return created;
             });
@@ -167,7 +212,8 @@ namespace Calnelor.Tests
             IAsyncResult run = host.BeginInvoke(f);
             if (!run.AsyncWaitHandle.WaitOne(30000))
             {
-                string dialogs = string.Join(", ", ((string[])host.Invoke((Func<string[]>)(() =>
+                string[] dialogs = { };
+                IAsyncResult close = host.BeginInvoke((Func<string[]>)(() =>
                 {
                     var modal = Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToArray();
                     foreach (Form form in modal)
@@ -175,8 +221,12 @@ namespace Calnelor.Tests
                         form.Close();
                     }
                     return modal.Select(form => form.GetType().Name + " " + form.Text).ToArray();
-                }))));
-                throw new TimeoutException("the UI thread was held by: " + dialogs);
+                }));
+                if (close.AsyncWaitHandle.WaitOne(5000))
+                {
+                    dialogs = (string[])host.EndInvoke(close);
+                }
+                throw new TimeoutException("the UI thread was held by: " + string.Join(", ", dialogs));
             }
             try { return (T)host.EndInvoke(run); }
             catch (TargetInvocationException e) { throw e.InnerException; }

@@ -11,6 +11,7 @@ using Xunit;
 
 namespace Calnelor.Tests
 {
+    [Collection("app")]
     public class LibraryTests
     {
         static frmLibraries OpenLibrary()

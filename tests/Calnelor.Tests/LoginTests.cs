@@ -8,6 +8,7 @@ using Xunit;
 
 namespace Calnelor.Tests
 {
+    [Collection("app")]
     public class LoginTests
     {
         static frmLogin OpenLogin()

@@ -10,6 +10,7 @@ using Xunit;
 
 namespace Calnelor.Tests
 {
+    [Collection("app")]
     public class PageTests
     {
         [Fact]

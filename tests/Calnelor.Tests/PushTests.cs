@@ -8,6 +8,7 @@ using Xunit;
 
 namespace Calnelor.Tests
 {
+    [Collection("app")]
     public class PushTests
     {
         static string Push(int userId, string message)

@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Calnelor.Tests
 {
+    [Collection("app")]
     public class StartTests
     {
         [Fact]
