@@ -42,7 +42,6 @@ namespace Calnelor.Tests
         private static readonly List<frmMain> started = new List<frmMain>();
         private static Process api, push;
 
-
         static App()
         {
             // The browser the shell hands links and files to writes what it got into a file.

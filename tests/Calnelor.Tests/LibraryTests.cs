@@ -229,7 +229,7 @@ namespace Calnelor.Tests
             var lib = OpenLibrary();
             Assert.True(App.Ui(() => App.Get<Button>(lib, "btEmployees").Visible));
 
-            App.Ui(() => App.Get<PictureBox>(lib, "picStaff").Controls.Owner.GetType().GetMethod("OnClick", App.All).Invoke(App.Get<PictureBox>(lib, "picStaff"), new object[] { EventArgs.Empty }));
+            App.Ui(() => App.Call(App.Get<PictureBox>(lib, "picStaff"), "OnClick", EventArgs.Empty));
 
             Assert.Equal(10, frmMain.lstIndex);
         }
