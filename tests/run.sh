@@ -18,5 +18,14 @@ if [ -z "${DISPLAY:-}" ]; then
   sleep 1
 fi
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: *//')
-MONO_IOMAP=all mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-  tests/Calnelor.Tests/bin/Debug/net48/Calnelor.Tests.dll -noshadow -noappdomain -parallel none -xml test-results.xml "$@"
+# One process a test class, each with its results in test-results/; arguments go to each run.
+rm -rf test-results
+mkdir -p test-results
+rc=0
+for file in tests/Calnelor.Tests/*Tests.cs; do
+  class=$(basename "$file" .cs)
+  MONO_IOMAP=all mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+    tests/Calnelor.Tests/bin/Debug/net48/Calnelor.Tests.dll -noshadow -noappdomain -parallel none \
+    -class "Calnelor.Tests.$class" -xml "test-results/$class.xml" "$@" || rc=1
+done
+exit $rc

@@ -122,6 +122,13 @@ function route(method, parts, body, session, host) {
   fail(404, 'unknown call ' + route);
 }
 
+// Every reply carries its length: Mono's client has been seen to wait on chunked replies.
+function send(res, status, headers, body) {
+  headers['Content-Length'] = Buffer.byteLength(body);
+  res.writeHead(status, headers);
+  res.end(body);
+}
+
 const server = http.createServer((req, res) => {
   let raw = '';
   req.on('data', chunk => { raw += chunk; });
@@ -134,8 +141,7 @@ const server = http.createServer((req, res) => {
       if (!url.pathname.startsWith('/api/')) {
         const file = path.join(PUBLIC, path.normalize(decodeURIComponent(url.pathname)));
         if (req.method !== 'GET' || !file.startsWith(PUBLIC) || !fs.existsSync(file) || !fs.statSync(file).isFile()) fail(404, 'no such file');
-        res.writeHead(200, { 'Content-Type': file.endsWith('.html') ? 'text/html; charset=utf-8' : 'application/octet-stream' });
-        return res.end(fs.readFileSync(file));
+        return send(res, 200, { 'Content-Type': file.endsWith('.html') ? 'text/html; charset=utf-8' : 'application/octet-stream' }, fs.readFileSync(file));
       }
       if (req.method === 'POST' && req.headers.authorization !== AUTHORIZATION) fail(401, 'wrong authorization');
       const body = raw ? JSON.parse(raw) : {};
@@ -146,11 +152,9 @@ const server = http.createServer((req, res) => {
       }
       const reply = route(req.method, url.pathname.slice(5).split('/').filter(Boolean), body, session, req.headers.host);
       if (url.pathname.startsWith('/api/login/') && reply.status === 1) sessions.set(session, reply.user_id);
-      res.writeHead(200, headers);
-      res.end(JSON.stringify(reply));
+      send(res, 200, headers, JSON.stringify(reply));
     } catch (e) {
-      res.writeHead(e.status || 500, headers);
-      res.end(JSON.stringify({ error: e.message }));
+      send(res, e.status || 500, headers, JSON.stringify({ error: e.message }));
     }
     console.log(req.method, req.url, res.statusCode);
   });

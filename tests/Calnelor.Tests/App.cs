@@ -44,6 +44,9 @@ namespace Calnelor.Tests
 
         static App()
         {
+            // Each start leaves a Socket.IO client whose threads wait in the thread pool; web
+            // replies are read there too, so the pool must not wait to grow.
+            ThreadPool.SetMinThreads(200, 200);
             // The browser the shell hands links and files to writes what it got into a file.
             string browser = Path.Combine(Path.GetTempPath(), "calnelor-browser.sh");
             File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" >> \"" + Opened + "\"\n");

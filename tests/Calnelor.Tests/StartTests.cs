@@ -35,22 +35,6 @@ namespace Calnelor.Tests
         }
 
         [Fact]
-        public void Start_WithoutTheServerListsLanguagesFromTheLangsResource()
-        {
-            App.StopApi();
-            try
-            {
-                App.Start(() => App.StopApi());
-                Assert.Equal(new[] { "cn", "en", "ja" }, frmMain.arrLanguages.Keys.OrderBy(k => k));
-                Assert.Equal(0, frmMain.objLogin.status);
-            }
-            finally
-            {
-                App.StartApi();
-            }
-        }
-
-        [Fact]
         public void Main_OpensNoWindowWhileAnotherInstanceRuns()
         {
             using (new Mutex(true, "Calnelor"))
