@@ -81,9 +81,9 @@ namespace Calnelor.Tests
         /// </summary>
         public static void Stop()
         {
-            stopping = true;
             Ui(() =>
             {
+                stopping = true;
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 {
                     form.Close();
@@ -187,7 +187,12 @@ namespace Calnelor.Tests
             frmMain.socket = null;
             Main = Ui(() =>
             {
+                // Program.Main makes the window before any message loop runs, so with no
+                // synchronization context; the web calls of its constructor expect that.
+                var context = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
                 var created = new frmMain();
+                SynchronizationContext.SetSynchronizationContext(context);
                 started.Add(created);
                 created.Show();
                 return created;

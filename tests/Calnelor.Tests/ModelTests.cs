@@ -10,7 +10,6 @@ namespace Calnelor.Tests
     /// <summary>
     /// The rules of the local tables that the library jobs rest on, in a folder of their own.
     /// </summary>
-    [Collection("app")]
     public class ModelTests
     {
         public ModelTests()

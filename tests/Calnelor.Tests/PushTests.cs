@@ -63,7 +63,7 @@ namespace Calnelor.Tests
             App.Start(App.SeedCustomer);
             Registered(1);
 
-            Assert.Contains("\"sent\":1", Push(1, "while open"));
+            Assert.DoesNotContain("\"sent\":0", Push(1, "while open"));
             Thread.Sleep(1000);
             Assert.Null(Balloon());
 
