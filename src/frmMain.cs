@@ -811,6 +811,7 @@ namespace Calnelor
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             frTeachingMovie.wmpMoviePlayer.Ctlcontrols.stop();
+            notifycations.Visible = false;
         }
 
         /// <summary>
@@ -887,7 +888,7 @@ namespace Calnelor
         {
             if ( this.WindowState == FormWindowState.Minimized)
             {
-                if (this.txtPushNotification.InvokeRequired)
+                if (this.InvokeRequired)
                 {
                     UpdateTextBoxMethod d = new UpdateTextBoxMethod(OpenNotification);
                     this.Invoke(d, new object[] { message });

@@ -69,9 +69,11 @@ namespace Calnelor.Tests
 
             Minimize();
             Push(1, "while minimized");
-            App.Wait(() => Balloon() != null, "the balloon");
-            Assert.Equal(toppage_en.notification_title, App.Get<string>(Balloon(), "title"));
-            Assert.Equal("while minimized", App.Get<string>(Balloon(), "text"));
+            Form balloon = null;
+            App.Wait(() => (balloon = Balloon()) != null, "the balloon");
+            Assert.False(App.Ui(() => balloon.InvokeRequired), "the balloon belongs to the UI thread");
+            Assert.Equal(toppage_en.notification_title, App.Get<string>(balloon, "title"));
+            Assert.Equal("while minimized", App.Get<string>(balloon, "text"));
         }
 
         [Fact]
