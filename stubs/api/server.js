@@ -1,7 +1,8 @@
 // Replacement for the documentation service's web API that the client calls (the apiUrl
 // setting). It keeps users, languages, content and bookshelves from data.json, holds sessions and
-// bookshelf changes in memory while it runs, and serves the content files under public/.
-// Start: node stubs/api/server.js [port]   (default 5080, the port of the apiUrl setting)
+// bookshelf changes in memory while it runs, and serves the content files under public/. Given a
+// state file, it writes sessions, users and bookshelves there after each call and starts from it.
+// Start: node stubs/api/server.js [port] [state-file]   (default 5080, the port of the apiUrl setting)
 'use strict';
 const http = require('http');
 const fs = require('fs');
@@ -11,9 +12,11 @@ const crypto = require('crypto');
 const PORT = Number(process.argv[2] || process.env.API_PORT || 5080);
 const AUTHORIZATION = 'Basic ' + Buffer.from('calnelor:localtest').toString('base64');
 const PUBLIC = path.join(__dirname, 'public');
-const data = JSON.parse(fs.readFileSync(path.join(__dirname, 'data.json'), 'utf8'));
-const sessions = new Map(); // PHPSESSID -> user id, or 0 before a login
-let nextDlId = 1000;
+const STATE = process.argv[3];
+const saved = STATE && fs.existsSync(STATE) ? JSON.parse(fs.readFileSync(STATE, 'utf8')) : {};
+const data = saved.data || JSON.parse(fs.readFileSync(path.join(__dirname, 'data.json'), 'utf8'));
+const sessions = new Map(saved.sessions); // PHPSESSID -> user id, or 0 before a login
+let nextDlId = saved.nextDlId || 1000;
 
 const ID_KEYS = { catalog: 'id_contents', manual: 'manual_id', movie: 'movie_id', material: 'material_id',
   faq_movie: 'faq_movie_id', faq_text: 'faq_text_id' };
@@ -96,9 +99,9 @@ function route(method, parts, body, session, host) {
         return shelf(u).map(e => ({ dl_id: e.dl_id, type: e.type, is_update: content(e.type, e.content_id).version !== e.version ? 1 : 0 }));
       }
       if (c !== 'lang_id') fail(404, 'unknown bookshelf call');
-      const keyword = String(body.keyword || '');
+      const keyword = String(body.keyword || '').toLowerCase(); // matched without case, as SQLite's LIKE
       let list = shelf(u).map(e => entry(e, host)).filter(e => e.lang_id === Number(d)
-        && (e.product_name.includes(keyword) || e.version.includes(keyword)));
+        && (e.product_name.toLowerCase().includes(keyword) || e.version.toLowerCase().includes(keyword)));
       if (body.sortby === 'name') {
         list.sort((x, y) => (x.product_name + x.version).localeCompare(y.product_name + y.version));
         if (body.orderby === 'DESC') list.reverse();
@@ -152,6 +155,7 @@ const server = http.createServer((req, res) => {
       }
       const reply = route(req.method, url.pathname.slice(5).split('/').filter(Boolean), body, session, req.headers.host);
       if (url.pathname.startsWith('/api/login/') && reply.status === 1) sessions.set(session, reply.user_id);
+      if (STATE) fs.writeFileSync(STATE, JSON.stringify({ data: data, sessions: [...sessions], nextDlId: nextDlId }));
       send(res, 200, headers, JSON.stringify(reply));
     } catch (e) {
       send(res, e.status || 500, headers, JSON.stringify({ error: e.message }));

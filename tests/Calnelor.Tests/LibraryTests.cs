@@ -76,10 +76,11 @@ namespace Calnelor.Tests
             App.Ui(() => sort.Items[1].Selected = true);
             Assert.Equal("item_all_101_1", Items(lib, "pnListAll")[0]);
 
-            // A local item the server does not list is found only when the server cannot search.
+            // A local item the server does not list is found only when the server cannot search; both
+            // searches ignore case.
             App.AddItem(105, "M009", 1, "Old manual", "0.1", "old.pdf", "/files/manual/M009");
             App.Click(lib, "picSearchBox_Click");
-            App.Ui(() => App.Get<TextBox>(lib, "txtKeywork").Text = "manual");
+            App.Ui(() => App.Get<TextBox>(lib, "txtKeywork").Text = "Manual");
             App.Ui(() => App.Call(lib, "txtKeywork_KeyUp", lib, new KeyEventArgs(Keys.Enter)));
             Assert.Equal(new[] { "item_all_101_1", "item_all_104_1" }, Items(lib, "pnListAll").OrderBy(n => n));
 
