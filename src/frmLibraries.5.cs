@@ -48,8 +48,8 @@ namespace Calnelor
                 case 4:
                     strUrl = strUrl + "faq/deletebookshelf";
                     // A FAQ entry goes to the server under a movie key or a text key, chosen by
-                    // its file value.
-                    if (arrFileClicked.file == "faq_movie")
+                    // its file's extension, as when it was added.
+                    if (Path.GetExtension(arrFileClicked.file_url.ToString()).ToLower() == ".mp4")
                     {
                         dicPost.Add("faq_movie_id", sFile);
                     }
@@ -89,9 +89,9 @@ namespace Calnelor
                 } else
                 {
                     pnListAll.Controls.Remove(pnNextRowAll);
-                    foreach (Image image in pnNextRowAll.Controls.OfType<Image>())
+                    foreach (PictureBox picture in pnNextRowAll.Controls.OfType<PictureBox>())
                     {
-                        image.Dispose();
+                        picture.Image?.Dispose();
                     }
                     pnNextRowAll.Dispose();
                     // Breaking right after the removal is required, because the Controls
@@ -127,9 +127,9 @@ namespace Calnelor
                 else
                 {
                     pnParentList.Controls.Remove(pnNextRow);
-                    foreach (Image image in pnNextRow.Controls.OfType<Image>())
+                    foreach (PictureBox picture in pnNextRow.Controls.OfType<PictureBox>())
                     {
-                        image.Dispose();
+                        picture.Image?.Dispose();
                     }
                     pnNextRow.Dispose();
                     break;
@@ -146,9 +146,9 @@ namespace Calnelor
                 else
                 {
                     pnParentList.Controls.Remove(pnRow);
-                    foreach (Image image in pnRow.Controls.OfType<Image>())
+                    foreach (PictureBox picture in pnRow.Controls.OfType<PictureBox>())
                     {
-                        image.Dispose();
+                        picture.Image?.Dispose();
                     }
                     pnRow.Dispose();
                     break;

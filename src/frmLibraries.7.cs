@@ -11,7 +11,8 @@ namespace Calnelor
 
         private void DownloadCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            if (dicAddLibraryData["addBookShelf"] == true)
+            // A failed or cancelled download is not recorded, and the old copy is kept.
+            if (e.Error == null && !e.Cancelled && dicAddLibraryData["addBookShelf"] == true)
             {
                 // The flag is removed before the dictionary is passed to setLibrary, so it is not
                 // saved with the record.

@@ -89,7 +89,7 @@ namespace Calnelor
                 case 4:
                     strUrl += "faq/deletebookshelf";
                     dynamic row = objLibrary.getLibraries(id, kind)["0"];
-                    dicPost.Add(row["file"] == "faq_movie" ? "faq_movie_id" : "faq_text_id", idContent);
+                    dicPost.Add(Path.GetExtension(row["file_url"]).ToLower() == ".mp4" ? "faq_movie_id" : "faq_text_id", idContent);
                     break;
                 default:
                     strUrl += "catalog/deletebookshelf";

@@ -27,9 +27,9 @@ namespace Calnelor.Model
 
             Dictionary<string, object> Dic = new Dictionary<string, object>();
 
-            // Only id_contents and kind narrow this lookup. intDeleted keeps its default of 0, so
-            // rows marked deleted are not found, and the method then takes the INSERT path.
-            Dic = getLibraries(0, objData["kind"], objData["id_contents"]);
+            // Only id_contents and kind narrow this lookup. Rows marked deleted are found too, so an
+            // item added again rewrites its old row instead of inserting a second one.
+            Dic = getLibraries(0, objData["kind"], objData["id_contents"], 0, -1);
 
             string strSql = "";
             // With no matching row a new one is inserted with both flags at 0. Otherwise the
@@ -40,9 +40,9 @@ namespace Calnelor.Model
                     " (@id, @id_contents, @lang_id, @product_name, @version, @file, @file_url, @thumbnail, @thumbnail_file, @kind, @local_path, @file_size, @web_url, @open_at, 0, 0)";
             } else {
                 // The row is matched by id_contents and kind, not by the key, so `id` itself can
-                // change here. update_flag is reset to 0 because saving fresh data means the item
-                // is current. delete_flag is left alone.
-                strSql = "UPDATE `libraries` SET `id` = @id, `lang_id` = @lang_id, `product_name` = @product_name, `version` = @version, `file` = @file, `file_url` = @file_url, `thumbnail` = @thumbnail, `thumbnail_file` = @thumbnail_file, `local_path` = @local_path, `file_size` = @file_size, `web_url` = @web_url, `open_at` = @open_at, `update_flag` = 0 WHERE `id_contents` = @id_contents AND `kind` = @kind ";
+                // change here. Both flags are reset to 0 because saving fresh data means the item
+                // is current and in the library again.
+                strSql = "UPDATE `libraries` SET `id` = @id, `lang_id` = @lang_id, `product_name` = @product_name, `version` = @version, `file` = @file, `file_url` = @file_url, `thumbnail` = @thumbnail, `thumbnail_file` = @thumbnail_file, `local_path` = @local_path, `file_size` = @file_size, `web_url` = @web_url, `open_at` = @open_at, `delete_flag` = 0, `update_flag` = 0 WHERE `id_contents` = @id_contents AND `kind` = @kind ";
             }
 
             var SQL = new SQLiteCommand(strSql, objDatabase.objConnection);
@@ -121,7 +121,7 @@ namespace Calnelor.Model
 
             if (strOrderBy != "")
             {
-                strSql += " ORDER BY" + strOrderBy;   
+                strSql += " ORDER BY " + strOrderBy;   
             }
             else
             {
@@ -209,7 +209,7 @@ namespace Calnelor.Model
         public void setDeleteLibrary(int intLibraryId, int intKind = 0)
         {
             // This is a soft delete. The row stays, but getLibraries hides it at the default
-            // intDeleted of 0, and setLibrary then no longer sees it.
+            // intDeleted of 0, until setLibrary saves the item again.
             var SQL = new SQLiteCommand("UPDATE `libraries` SET  `delete_flag` = 1 WHERE `id`  = @id AND `kind` = @kind", objDatabase.objConnection);
             objDatabase.OpenConnetcion();
             SQL.CommandType = System.Data.CommandType.Text;

@@ -58,9 +58,9 @@ function setBookshelf(session, type, id, host) {
 
 function deleteBookshelf(session, types, body) {
   const u = needUser(session);
-  const key = types.map(t => ID_KEYS[t]).find(k => body[k] !== undefined) || fail(400, 'no content id');
+  const type = types.find(t => body[ID_KEYS[t]] !== undefined) || fail(400, 'no content id');
   const list = shelf(u);
-  const i = list.findIndex(x => types.includes(x.type) && x.content_id === String(body[key]));
+  const i = list.findIndex(x => x.type === type && x.content_id === String(body[ID_KEYS[type]]));
   if (i < 0) return { status: 0 };
   list.splice(i, 1);
   return { status: 1 };

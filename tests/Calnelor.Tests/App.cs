@@ -332,7 +332,7 @@ namespace Calnelor.Tests
                 client.Encoding = Encoding.UTF8;
                 client.Headers.Add("Authorization", "Basic " + Properties.Config.AUTHORIZATION);
                 client.UploadString(Properties.Config.apiUrl + "login/index", JsonConvert.SerializeObject(new { email, password }));
-                client.Headers.Add("Authorization", "Basic " + Properties.Config.AUTHORIZATION);
+                client.Headers["Authorization"] = "Basic " + Properties.Config.AUTHORIZATION;
                 string reply = body == null ? client.DownloadString(Properties.Config.apiUrl + path)
                     : client.UploadString(Properties.Config.apiUrl + path, JsonConvert.SerializeObject(body));
                 return JsonConvert.DeserializeObject(reply);

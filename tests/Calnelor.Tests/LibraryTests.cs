@@ -104,6 +104,22 @@ namespace Calnelor.Tests
         {
             App.Start(App.SeedCustomer);
             var lib = OpenLibrary();
+            // A new version the server cannot send leaves the old one in place.
+            string served = Path.Combine(App.Root, "stubs", "api", "public", "files", "manual", "M001", "cutter_1.1.pdf");
+            File.Move(served, served + ".away");
+            try
+            {
+                ClickItem(lib, "item_all_101_1");
+                App.Click(lib, "pnUpdate_Click");
+                App.Wait(() => !App.Ui(() => App.Get<Panel>(lib, "pnDownloading").Visible), "the failed download");
+            }
+            finally
+            {
+                File.Move(served + ".away", served);
+            }
+            Assert.Equal("cutter_1.0.pdf", ((dynamic)new LibraryCls().getLibraries(101, 1)["0"])["file"]);
+            Assert.True(File.Exists(Path.Combine(App.Lib(101), "cutter_1.0.pdf")));
+
             ClickItem(lib, "item_all_101_1");
             Assert.True(App.Ui(() => App.Get<Panel>(lib, "pnDownloadBox").Visible));
 
@@ -170,6 +186,14 @@ namespace Calnelor.Tests
             Assert.DoesNotContain(102L, Shelf());
             Assert.DoesNotContain("item_all_102_2", Items(lib, "pnListAll"));
             Assert.Empty(Items(lib, "pnListVideo"));
+
+            // A FAQ movie leaves the server's bookshelf under its movie key.
+            long faq = (long)App.Api("faq/addbookshelf", new { faq_movie_id = "F001" }).dl_id;
+            App.AddItem(faq, "F001", 4, "Cleaning FAQ", "", "cleaning.mp4", "/files/faq_movie/F001/cleaning.mp4");
+            App.Ui(() => App.Call(lib, "loadLibraries"));
+            ClickItem(lib, "item_all_" + faq + "_4");
+            App.Click(lib, "pnRemoveLibrary_Click");
+            Assert.DoesNotContain(faq, Shelf());
         }
 
         [Fact]

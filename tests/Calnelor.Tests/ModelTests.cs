@@ -30,7 +30,7 @@ namespace Calnelor.Tests
         }
 
         [Fact]
-        public void Library_SameContentAndKindIsRewrittenAndDeletedRowsStayHidden()
+        public void Library_SameContentAndKindIsRewrittenAndDeletedRowsStayHiddenUntilSavedAgain()
         {
             var library = new LibraryCls();
             library.setLibrary(Item(101, "1.0"));
@@ -48,6 +48,9 @@ namespace Calnelor.Tests
             Assert.Single(library.getLibraries());
             Assert.Single(library.getLibraries(0, -1, "", 0, 1));
             Assert.Equal(2, library.getLibraries(0, -1, "", 0, -1).Count);
+
+            library.setLibrary(Item(111, "1.1"));
+            Assert.Equal(new[] { 121L, 111L }, library.getLibraries(0, -1, "", 0, 0, "", "id DESC").Values.Select(r => (long)((dynamic)r)["id"]));
         }
 
         [Fact]
