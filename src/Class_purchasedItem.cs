@@ -55,8 +55,8 @@ namespace Calnelor
 
 
         /// <summary>
-        /// Draws BitmapImage flush with the right edge at the top. BitmapImage must be set before
-        /// the first paint because its Width is read.
+        /// Draws BitmapImage flush with the right edge at the top. Until BitmapImage is set only
+        /// the text box itself is drawn.
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -64,7 +64,10 @@ namespace Calnelor
             var bm = this.BitmapImage;
 
             // 右端に表示
-            e.Graphics.DrawImage(bm, new Point(this.Width - bm.Width, 0));
+            if (bm != null)
+            {
+                e.Graphics.DrawImage(bm, new Point(this.Width - bm.Width, 0));
+            }
         }
     }
 }

@@ -18,6 +18,14 @@ namespace Calnelor
         {
             var data = new Dictionary<string, object>();
 
+            // The old tiles and rows are disposed, since clearing the lists alone keeps them.
+            foreach (Panel pnList in new Panel[] { this.pnListAll, this.pnListCatalog, this.pnListManual, this.pnListVideo, this.pnListMaterial })
+            {
+                foreach (Control control in pnList.Controls.Cast<Control>().ToList())
+                {
+                    control.Dispose();
+                }
+            }
             this.pnListAll.Controls.Clear();
             this.pnListCatalog.Controls.Clear();
             this.pnListManual.Controls.Clear();

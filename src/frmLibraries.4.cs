@@ -93,8 +93,12 @@ private void createItem(Panel pnListData, dynamic dynLibrary, int X = 0, int Y =
             string thumbPath = dynLibrary["local_path"] + "/thumb/" + dynLibrary["thumbnail_file"];
             if (File.Exists(thumbPath))
             {
-                Stream streammy = File.OpenRead(thumbPath);
-                itemThumb.Image = Image.FromStream(streammy);
+                // A copy is shown, so the file is closed at once and stays free to delete.
+                using (Stream streammy = File.OpenRead(thumbPath))
+                using (Image image = Image.FromStream(streammy))
+                {
+                    itemThumb.Image = new Bitmap(image);
+                }
             }
             else
             {

@@ -165,6 +165,8 @@ namespace Calnelor
             // right away instead of by the completion handler.
             if(file_url != "")
             {
+                // Once the file's download has started, its completion handler hides the overlays.
+                bool blnStarted = false;
                 try
                 {
                     System.Uri uri = new Uri(file_url);
@@ -173,6 +175,7 @@ namespace Calnelor
                     // before that handler can run, since the list it redraws reads the thumbnail.
                     webClient.DownloadFileCompleted += new AsyncCompletedEventHandler(DownloadCompleted);
                     webClient.DownloadFileAsync(uri, strFileDownloadPath + "/" + Path.GetFileName(uri.LocalPath));
+                    blnStarted = true;
 
                     if (thumbnail_file_url != "")
                     {
@@ -186,8 +189,13 @@ namespace Calnelor
                 catch (Exception ex)
                 {
                     // Errors from building the Uri or starting a download are only written to the
-                    // console.
+                    // console; when no download started, the overlays are hidden here.
                     Console.WriteLine("The process failed: {0}", ex.ToString());
+                    if (!blnStarted)
+                    {
+                        pnMask.Hide();
+                        pnDownloading.Hide();
+                    }
                 }
             }
             else

@@ -80,9 +80,13 @@ namespace Calnelor
                         dynamic deleteRows = deleteSDr[deleteRow.Key];
                         try
                         {
-                            // GetAttributes throws when the path no longer exists; the catch below
-                            // then skips the row, so its queue entry is not removed and the path
-                            // stays queued.
+                            // A path that is already gone needs no deleting, so only its queue
+                            // entry is removed.
+                            if (!File.Exists(deleteRows["id_contents"].ToString()) && !Directory.Exists(deleteRows["id_contents"].ToString()))
+                            {
+                                deletes.removeDeletedItems(deleteRows["id"]);
+                                continue;
+                            }
                             if ((File.GetAttributes(deleteRows["id_contents"].ToString()) & FileAttributes.Directory) == FileAttributes.Directory)
                             {
                                 DirectoryInfo di = new DirectoryInfo(deleteRows["id_contents"].ToString());

@@ -519,8 +519,9 @@ namespace Calnelor
                 // Only WebException becomes "NG"; any other exception reaches the caller. Callers
                 // test for the literal "NG", so a body of exactly "NG" reads as a failure. With
                 // showMessageOffline the user sees the offline text in the current language and
-                // the top page is shown.
+                // the top page is shown. An error reply is closed so its connection is freed.
                 WebExceptionStatus webExceptionStatus = webException.Status;
+                webException.Response?.Close();
                 if (showMessageOffline)
                 {
                     if (strCurrentlanguage == "ja" || strCurrentlanguage == "jp")
@@ -573,8 +574,10 @@ namespace Calnelor
                return responseFromServer;
             }
             catch (WebException webException) {
-                // Same handling as the POST helper: offline text, top page, then "NG".
+                // Same handling as the POST helper: error reply closed, offline text, top page,
+                // then "NG".
                 WebExceptionStatus webExceptionStatus = webException.Status;
+                webException.Response?.Close();
 
                 if (showMessageOffline)
                 {

@@ -97,8 +97,10 @@ namespace Calnelor.Model
             }
             
             objDatabase.OpenConnetcion();
+            int intDeleted = objComman.ExecuteNonQuery();
+            objDatabase.CloseConnection();
             // Returns true only when at least one row was removed.
-            if (objComman.ExecuteNonQuery() > 0) {
+            if (intDeleted > 0) {
                 // 成功
                 return true;
             }

@@ -54,9 +54,14 @@ namespace Calnelor.Model
                 objSelectCommand.Parameters.AddWithValue("@country", country);
                 objSelectCommand.Parameters.AddWithValue("@push_token", push_token);
 
-                objSelectCommand.ExecuteNonQuery();
-
-                objDatabase.CloseConnection();
+                try
+                {
+                    objSelectCommand.ExecuteNonQuery();
+                }
+                finally
+                {
+                    objDatabase.CloseConnection();
+                }
             }
         }
 
@@ -67,10 +72,9 @@ namespace Calnelor.Model
             var objSelectCommand = new SQLiteCommand(strSQL, objDatabase.objConnection);
             objDatabase.OpenConnetcion();
 
-            var objReader = objSelectCommand.ExecuteReader();
-
             // On an empty table every field keeps its default: id, lang_id and country are 0 and
-            // the strings are null.
+            // the strings are null. The reader is closed even when a cast below throws.
+            using (var objReader = objSelectCommand.ExecuteReader())
             if (objReader.HasRows)
             {
                 // If several rows exist, each pass overwrites the fields, so the last row read
