@@ -140,7 +140,6 @@ namespace Calnelor.Tests
             Assert.False(Listening(port), "port " + port + " is taken before " + script + " starts");
             var p = Process.Start(new ProcessStartInfo("sh", "-c 'node \"" + Path.Combine(Root, script) + "\" & read _; kill $!'")
             { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true });
-            p.OutputDataReceived += (s, e) => { };
             p.ErrorDataReceived += (s, e) => { if (e.Data != null) Console.Error.WriteLine(e.Data); };
             p.BeginOutputReadLine();
             p.BeginErrorReadLine();
