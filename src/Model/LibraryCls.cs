@@ -140,38 +140,45 @@ namespace Calnelor.Model
             }
             objDatabase.OpenConnetcion();
             // With no rows the method returns an empty dictionary, never null.
-            var DR = SQL.ExecuteReader();
-            if (DR.HasRows)
+            // The reader is closed, and the connection with it, even when a cast below throws.
+            try
             {
-                int i = 0;
-                while (DR.Read())
+                using (var DR = SQL.ExecuteReader())
+                if (DR.HasRows)
                 {
-                    Dictionary<string, object> Dicvar = new Dictionary<string, object>();
-                    // These casts require id, lang_id, kind and update_flag to hold integers.
-                    // file_size is returned as a string, and open_at and delete_flag are not
-                    // returned.
-                    Dicvar.Add("id", (long)DR["id"]);
-                    Dicvar.Add("product_name", DR["product_name"].ToString());
-                    Dicvar.Add("version", DR["version"].ToString());
-                    Dicvar.Add("id_contents", DR["id_contents"].ToString());
-                    Dicvar.Add("lang_id", (long)DR["lang_id"]);
-                    Dicvar.Add("file", DR["file"].ToString());
-                    Dicvar.Add("file_url", DR["file_url"].ToString());
-                    Dicvar.Add("thumbnail", DR["thumbnail"].ToString());
-                    Dicvar.Add("thumbnail_file", DR["thumbnail_file"].ToString());
-                    Dicvar.Add("kind", (long)DR["kind"]);
-                    Dicvar.Add("local_path", DR["local_path"].ToString());
-                    Dicvar.Add("file_size", DR["file_size"].ToString());
-                    Dicvar.Add("web_url", DR["web_url"].ToString());
-                    Dicvar.Add("update_flag", (long)DR["update_flag"]);
+                    int i = 0;
+                    while (DR.Read())
+                    {
+                        Dictionary<string, object> Dicvar = new Dictionary<string, object>();
+                        // These casts require id, lang_id, kind and update_flag to hold integers.
+                        // file_size is returned as a string, and open_at and delete_flag are not
+                        // returned.
+                        Dicvar.Add("id", (long)DR["id"]);
+                        Dicvar.Add("product_name", DR["product_name"].ToString());
+                        Dicvar.Add("version", DR["version"].ToString());
+                        Dicvar.Add("id_contents", DR["id_contents"].ToString());
+                        Dicvar.Add("lang_id", (long)DR["lang_id"]);
+                        Dicvar.Add("file", DR["file"].ToString());
+                        Dicvar.Add("file_url", DR["file_url"].ToString());
+                        Dicvar.Add("thumbnail", DR["thumbnail"].ToString());
+                        Dicvar.Add("thumbnail_file", DR["thumbnail_file"].ToString());
+                        Dicvar.Add("kind", (long)DR["kind"]);
+                        Dicvar.Add("local_path", DR["local_path"].ToString());
+                        Dicvar.Add("file_size", DR["file_size"].ToString());
+                        Dicvar.Add("web_url", DR["web_url"].ToString());
+                        Dicvar.Add("update_flag", (long)DR["update_flag"]);
 
-                    // Results are keyed "0", "1", "2", and so on, in query order, so callers can
-                    // walk them by index while keeping the sort.
-                    Dicret.Add(i.ToString(), Dicvar);
-                    i++;
+                        // Results are keyed "0", "1", "2", and so on, in query order, so callers can
+                        // walk them by index while keeping the sort.
+                        Dicret.Add(i.ToString(), Dicvar);
+                        i++;
+                    }
                 }
             }
-            objDatabase.CloseConnection();
+            finally
+            {
+                objDatabase.CloseConnection();
+            }
 
 
             return Dicret;

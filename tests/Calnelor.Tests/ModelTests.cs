@@ -54,6 +54,19 @@ namespace Calnelor.Tests
         }
 
         [Fact]
+        public void Library_ARowThatCannotBeReadLeavesTheFileWritable()
+        {
+            var library = new LibraryCls();
+            var item = Item(101, "1.0");
+            item["lang_id"] = null;
+            library.setLibrary(item);
+
+            Assert.Throws<InvalidCastException>(() => library.getLibraries());
+            new DeleteCls().setDelete(new Dictionary<string, object> { { "id_contents", "M001" }, { "kind", "1" } });
+            Assert.Single(new DeleteCls().getAllDelete());
+        }
+
+        [Fact]
         public void DeleteQueue_RemovesOnlyTheKindAsked()
         {
             var deletes = new DeleteCls();
