@@ -40,7 +40,9 @@ const server = http.createServer((req, res) => {
   });
 });
 
-const io = require('socket.io')(server);
+// The client stays on long polling: SocketIoClientDotNet 1.0.5 can lose an event it emits while
+// the transport is being upgraded to a WebSocket, such as the set_user sent right on connect.
+const io = require('socket.io')(server, { allowUpgrades: false });
 io.on('connection', socket => {
   socket.on('set_user', json => {
     try {
