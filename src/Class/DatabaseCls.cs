@@ -38,7 +38,7 @@ namespace Calnelor.Class
         /// <summary>
         /// Safe to call repeatedly; opens only when not already open.
         /// </summary>
-        public void OpenConnetcion()
+        public void OpenConnection()
         {
             if (objConnection.State != System.Data.ConnectionState.Open)
             {

@@ -19,7 +19,7 @@ namespace Calnelor.Model
         {
             // The table is created on first use; later constructions leave existing rows as they
             // are.
-            objDatabase.OpenConnetcion();
+            objDatabase.OpenConnection();
 
             //テーブル再生
             SQLiteCommand sqlCommand = new SQLiteCommand("CREATE TABLE IF NOT EXISTS `deletes` (`id` INTEGER PRIMARY KEY AUTOINCREMENT, `id_contents`  TEXT, `kind`  INTEGER); ", objDatabase.objConnection);
@@ -32,18 +32,18 @@ namespace Calnelor.Model
         public void setDelete(Dictionary<string, object> objData)
         {
             Dictionary<string, object> newData = new Dictionary<string, object>();
-            SQLiteCommand objComman = new SQLiteCommand("INSERT INTO `deletes` (`id_contents`, `kind`) VALUES  (@id_contents, @kind)", objDatabase.objConnection);
-            objDatabase.OpenConnetcion();
+            SQLiteCommand objCommand = new SQLiteCommand("INSERT INTO `deletes` (`id_contents`, `kind`) VALUES  (@id_contents, @kind)", objDatabase.objConnection);
+            objDatabase.OpenConnection();
 
             //パラメータを取得
-            objComman.CommandType = CommandType.Text;
+            objCommand.CommandType = CommandType.Text;
             // objData must contain both "id_contents" and "kind", or the indexer throws
             // KeyNotFoundException.
-            objComman.Parameters.AddWithValue("@id_contents", objData["id_contents"]);
-            objComman.Parameters.AddWithValue("@kind", objData["kind"]);
+            objCommand.Parameters.AddWithValue("@id_contents", objData["id_contents"]);
+            objCommand.Parameters.AddWithValue("@kind", objData["kind"]);
 
             //挿入
-            objComman.ExecuteNonQuery();
+            objCommand.ExecuteNonQuery();
 
             objDatabase.CloseConnection();
         }
@@ -55,9 +55,9 @@ namespace Calnelor.Model
             // dictionary with "id_contents" (string), "kind" (Int64) and "id" (Int64). An empty
             // table gives an empty dictionary.
             Dictionary<string, object> objResult = new Dictionary<string, object>();
-            SQLiteCommand objComman = new SQLiteCommand("SELECT * FROM `deletes`", objDatabase.objConnection);
-            objDatabase.OpenConnetcion();
-            SQLiteDataReader objList = objComman.ExecuteReader();
+            SQLiteCommand objCommand = new SQLiteCommand("SELECT * FROM `deletes`", objDatabase.objConnection);
+            objDatabase.OpenConnection();
+            SQLiteDataReader objList = objCommand.ExecuteReader();
             if (objList.HasRows)
             {
                 int i = 0;
@@ -91,13 +91,13 @@ namespace Calnelor.Model
                 strSelect += " AND `kind` = " + intKind.ToString();
             }
 
-            SQLiteCommand objComman = new SQLiteCommand(strSelect, objDatabase.objConnection);
+            SQLiteCommand objCommand = new SQLiteCommand(strSelect, objDatabase.objConnection);
             if (idContent != "") {
-                objComman.Parameters.AddWithValue("@id_contents", idContent);
+                objCommand.Parameters.AddWithValue("@id_contents", idContent);
             }
             
-            objDatabase.OpenConnetcion();
-            int intDeleted = objComman.ExecuteNonQuery();
+            objDatabase.OpenConnection();
+            int intDeleted = objCommand.ExecuteNonQuery();
             objDatabase.CloseConnection();
             // Returns true only when at least one row was removed.
             if (intDeleted > 0) {
@@ -111,15 +111,15 @@ namespace Calnelor.Model
         // 個別で削除
         public void removeDeletedItems(Int64 intDeletedId)
         {
-            SQLiteCommand objComman = new SQLiteCommand("DELETE FROM `deletes` WHERE `id` = @id", objDatabase.objConnection);
-            objDatabase.OpenConnetcion();
+            SQLiteCommand objCommand = new SQLiteCommand("DELETE FROM `deletes` WHERE `id` = @id", objDatabase.objConnection);
+            objDatabase.OpenConnection();
 
             //パラメータを取得
-            objComman.CommandType = CommandType.Text;
+            objCommand.CommandType = CommandType.Text;
             // Removes a single queue entry by its row id, as returned under "id" by getAllDelete.
-            objComman.Parameters.AddWithValue("@id", intDeletedId.ToString());
+            objCommand.Parameters.AddWithValue("@id", intDeletedId.ToString());
 
-            objComman.ExecuteNonQuery();
+            objCommand.ExecuteNonQuery();
             objDatabase.CloseConnection();
 
         }

@@ -18,7 +18,7 @@ namespace Calnelor.Model
         // コンストラクタ
         public LanguagesCls()
         {
-            objDatabase.OpenConnetcion();
+            objDatabase.OpenConnection();
 
             //テーブル再生
             SQLiteCommand sqlCommand = new SQLiteCommand("CREATE TABLE IF NOT EXISTS `languages` ( `id` INTEGER PRIMARY KEY, `name`  TEXT, `code`  TEXT  ); ", objDatabase.objConnection);
@@ -45,17 +45,17 @@ namespace Calnelor.Model
                 strQuery = "UPDATE `languages` SET `name` = @name, `code` = @code WHERE `id` = @id ";
             }
 
-            SQLiteCommand objComman = new SQLiteCommand(strQuery, objDatabase.objConnection);
-            objDatabase.OpenConnetcion();
+            SQLiteCommand objCommand = new SQLiteCommand(strQuery, objDatabase.objConnection);
+            objDatabase.OpenConnection();
 
             //パラメータを取得
-            objComman.CommandType = CommandType.Text;
-            objComman.Parameters.AddWithValue("@id", id);
-            objComman.Parameters.AddWithValue("@name", name);
-            objComman.Parameters.AddWithValue("@code", code);
+            objCommand.CommandType = CommandType.Text;
+            objCommand.Parameters.AddWithValue("@id", id);
+            objCommand.Parameters.AddWithValue("@name", name);
+            objCommand.Parameters.AddWithValue("@code", code);
 
             //挿入
-            objComman.ExecuteNonQuery();
+            objCommand.ExecuteNonQuery();
 
             objDatabase.CloseConnection();
         }
@@ -85,13 +85,13 @@ namespace Calnelor.Model
                 strSelect += "`code` = @code";
             }
 
-            SQLiteCommand objComman = new SQLiteCommand(strSelect, objDatabase.objConnection);
+            SQLiteCommand objCommand = new SQLiteCommand(strSelect, objDatabase.objConnection);
             if (code != "")
             {
-                objComman.Parameters.AddWithValue("@code", code);
+                objCommand.Parameters.AddWithValue("@code", code);
             }
-            objDatabase.OpenConnetcion();
-            SQLiteDataReader objList = objComman.ExecuteReader();
+            objDatabase.OpenConnection();
+            SQLiteDataReader objList = objCommand.ExecuteReader();
             if (objList.HasRows)
             {
                 while (objList.Read())

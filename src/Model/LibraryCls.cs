@@ -14,7 +14,7 @@ namespace Calnelor.Model
 
         public LibraryCls()
         {
-            objDatabase.OpenConnetcion();
+            objDatabase.OpenConnection();
             // The key is (id, kind), so the same id can appear once per kind. delete_flag and
             // update_flag start at 0 when an insert leaves them out.
             new SQLiteCommand("CREATE TABLE IF NOT EXISTS `libraries` ( `id` INTEGER, `id_contents`  TEXT, `lang_id` INTEGER, `product_name`  TEXT, `version` TEXT, `file`  TEXT, `file_url`  TEXT, `thumbnail`  TEXT, `thumbnail_file`  TEXT, `kind`  INTEGER, `local_path` TEXT, `file_size` INTEGER, `delete_flag` INTEGER DEFAULT 0, `update_flag` INTEGER DEFAULT 0, `web_url` TEXT, `open_at` TEXT, PRIMARY KEY(`id`, `kind`)); ", objDatabase.objConnection).ExecuteNonQuery();
@@ -25,16 +25,16 @@ namespace Calnelor.Model
         {
             
 
-            Dictionary<string, object> Dic = new Dictionary<string, object>();
+            Dictionary<string, object> objSelect = new Dictionary<string, object>();
 
             // Only id_contents and kind narrow this lookup. Rows marked deleted are found too, so an
             // item added again rewrites its old row instead of inserting a second one.
-            Dic = getLibraries(0, objData["kind"], objData["id_contents"], 0, -1);
+            objSelect = getLibraries(0, objData["kind"], objData["id_contents"], 0, -1);
 
             string strSql = "";
             // With no matching row a new one is inserted with both flags at 0. Otherwise the
             // existing row is rewritten.
-            if ( Dic.Count() == 0)
+            if ( objSelect.Count() == 0)
             {
                 strSql = "INSERT INTO `libraries` (`id`, `id_contents`, `lang_id`, `product_name`, `version`, `file`, `file_url`, `thumbnail`, `thumbnail_file`, `kind`, `local_path`, `file_size`, `web_url`, `open_at`, `delete_flag`, `update_flag`) VALUES " +
                     " (@id, @id_contents, @lang_id, @product_name, @version, @file, @file_url, @thumbnail, @thumbnail_file, @kind, @local_path, @file_size, @web_url, @open_at, 0, 0)";
@@ -46,7 +46,7 @@ namespace Calnelor.Model
             }
 
             var SQL = new SQLiteCommand(strSql, objDatabase.objConnection);
-            objDatabase.OpenConnetcion();
+            objDatabase.OpenConnection();
 
             SQL.CommandType = System.Data.CommandType.Text;
             // Every key read here must exist in objData, or the dictionary indexer throws before
@@ -81,19 +81,19 @@ namespace Calnelor.Model
         }
 
         /// <summary>
-        /// Each filter is skipped at its default: ingId &lt;= 0, intKind &lt; 0, intLangId &lt;= 0,
+        /// Each filter is skipped at its default: intId &lt;= 0, intKind &lt; 0, intLangId &lt;= 0,
         /// or an empty string. intDeleted defaults to 0, which hides soft-deleted rows. Pass a
         /// negative value to include them.
         /// </summary>
-        public Dictionary<string, object> getLibraries( long ingId = 0, long intKind = -1, string strIdContents = "", long intLangId = 0, long intDeleted = 0, string strKeywork = "", string strOrderBy = "")
+        public Dictionary<string, object> getLibraries( long intId = 0, long intKind = -1, string strIdContents = "", long intLangId = 0, long intDeleted = 0, string strKeyword = "", string strOrderBy = "")
         {
 
-            Dictionary<string, object> Dicret = new Dictionary<string, object>();
+            Dictionary<string, object> objResult = new Dictionary<string, object>();
 
             string strSql = "SELECT * FROM `libraries` WHERE 1=1 ";
-            if (ingId > 0)
+            if (intId > 0)
             {
-                strSql += " AND `id` = " + ingId.ToString();
+                strSql += " AND `id` = " + intId.ToString();
             }
             if (strIdContents != "")
             {
@@ -114,7 +114,7 @@ namespace Calnelor.Model
 
             // The keyword matches a substring of either product_name or version. For example, "2"
             // becomes "%2%".
-            if (strKeywork != "")
+            if (strKeyword != "")
             {
                 strSql += " AND (`product_name` LIKE @keyword OR `version` LIKE @keyword)";
             }
@@ -133,12 +133,12 @@ namespace Calnelor.Model
             {
                 SQL.Parameters.AddWithValue("@id_contents", strIdContents ?? "");
             }
-            if (strKeywork != "")
+            if (strKeyword != "")
             {
                 // The % wildcards are added here, so callers pass the bare keyword.
-                SQL.Parameters.AddWithValue("@keyword", "%" + strKeywork + "%");
+                SQL.Parameters.AddWithValue("@keyword", "%" + strKeyword + "%");
             }
-            objDatabase.OpenConnetcion();
+            objDatabase.OpenConnection();
             // With no rows the method returns an empty dictionary, never null.
             // The reader is closed, and the connection with it, even when a cast below throws.
             try
@@ -149,28 +149,28 @@ namespace Calnelor.Model
                     int i = 0;
                     while (DR.Read())
                     {
-                        Dictionary<string, object> Dicvar = new Dictionary<string, object>();
+                        Dictionary<string, object> thisData = new Dictionary<string, object>();
                         // These casts require id, lang_id, kind and update_flag to hold integers.
                         // file_size is returned as a string, and open_at and delete_flag are not
                         // returned.
-                        Dicvar.Add("id", (long)DR["id"]);
-                        Dicvar.Add("product_name", DR["product_name"].ToString());
-                        Dicvar.Add("version", DR["version"].ToString());
-                        Dicvar.Add("id_contents", DR["id_contents"].ToString());
-                        Dicvar.Add("lang_id", (long)DR["lang_id"]);
-                        Dicvar.Add("file", DR["file"].ToString());
-                        Dicvar.Add("file_url", DR["file_url"].ToString());
-                        Dicvar.Add("thumbnail", DR["thumbnail"].ToString());
-                        Dicvar.Add("thumbnail_file", DR["thumbnail_file"].ToString());
-                        Dicvar.Add("kind", (long)DR["kind"]);
-                        Dicvar.Add("local_path", DR["local_path"].ToString());
-                        Dicvar.Add("file_size", DR["file_size"].ToString());
-                        Dicvar.Add("web_url", DR["web_url"].ToString());
-                        Dicvar.Add("update_flag", (long)DR["update_flag"]);
+                        thisData.Add("id", (long)DR["id"]);
+                        thisData.Add("product_name", DR["product_name"].ToString());
+                        thisData.Add("version", DR["version"].ToString());
+                        thisData.Add("id_contents", DR["id_contents"].ToString());
+                        thisData.Add("lang_id", (long)DR["lang_id"]);
+                        thisData.Add("file", DR["file"].ToString());
+                        thisData.Add("file_url", DR["file_url"].ToString());
+                        thisData.Add("thumbnail", DR["thumbnail"].ToString());
+                        thisData.Add("thumbnail_file", DR["thumbnail_file"].ToString());
+                        thisData.Add("kind", (long)DR["kind"]);
+                        thisData.Add("local_path", DR["local_path"].ToString());
+                        thisData.Add("file_size", DR["file_size"].ToString());
+                        thisData.Add("web_url", DR["web_url"].ToString());
+                        thisData.Add("update_flag", (long)DR["update_flag"]);
 
                         // Results are keyed "0", "1", "2", and so on, in query order, so callers can
                         // walk them by index while keeping the sort.
-                        Dicret.Add(i.ToString(), Dicvar);
+                        objResult.Add(i.ToString(), thisData);
                         i++;
                     }
                 }
@@ -181,7 +181,7 @@ namespace Calnelor.Model
             }
 
 
-            return Dicret;
+            return objResult;
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace Calnelor.Model
             // Both id and kind are needed to hit a single row, since together they form the key.
             // intKind defaults to 0.
             var SQL = new SQLiteCommand("DELETE FROM `libraries` WHERE `id` = @id AND `kind` = @kind", objDatabase.objConnection);
-            objDatabase.OpenConnetcion();
+            objDatabase.OpenConnection();
             SQL.CommandType = System.Data.CommandType.Text;
             SQL.Parameters.AddWithValue("@id", intLibraryId.ToString());
             SQL.Parameters.AddWithValue("@kind", intKind.ToString());
@@ -205,7 +205,7 @@ namespace Calnelor.Model
         public void setOpenLibrary(int intLibraryId, int intKind = 0)
         {
             var SQL = new SQLiteCommand("UPDATE `libraries` SET  `open_at` = @open_at WHERE `id` = @id AND `kind` = @kind", objDatabase.objConnection);
-            objDatabase.OpenConnetcion();
+            objDatabase.OpenConnection();
             SQL.CommandType = System.Data.CommandType.Text;
             SQL.Parameters.AddWithValue("@id", intLibraryId.ToString());
             SQL.Parameters.AddWithValue("@kind", intKind.ToString());
@@ -218,7 +218,7 @@ namespace Calnelor.Model
             // This is a soft delete. The row stays, but getLibraries hides it at the default
             // intDeleted of 0, until setLibrary saves the item again.
             var SQL = new SQLiteCommand("UPDATE `libraries` SET  `delete_flag` = 1 WHERE `id`  = @id AND `kind` = @kind", objDatabase.objConnection);
-            objDatabase.OpenConnetcion();
+            objDatabase.OpenConnection();
             SQL.CommandType = System.Data.CommandType.Text;
             SQL.Parameters.AddWithValue("@id", intLibraryId.ToString());
             SQL.Parameters.AddWithValue("@kind", intKind.ToString());
@@ -232,7 +232,7 @@ namespace Calnelor.Model
         public void setUpdateLibrary(int intLibraryId, int intKind = 0, int update_flag = 0)
         {
             var SQL = new SQLiteCommand("UPDATE `libraries` SET  `update_flag` = @update_flag WHERE `id`  = @id AND `kind` = @kind", objDatabase.objConnection);
-            objDatabase.OpenConnetcion();
+            objDatabase.OpenConnection();
             SQL.CommandType = System.Data.CommandType.Text;
             SQL.Parameters.AddWithValue("@id", intLibraryId.ToString());
             SQL.Parameters.AddWithValue("@kind", intKind.ToString());

@@ -39,24 +39,24 @@ namespace Calnelor.Model
                 string strUpdate = "UPDATE `user` SET `id` = @id, `name` = @name, `email` = @email, `access_token` = @access_token, `lang_id` = @lang_id, " +
                                                     "`user_kind` = @user_kind, `company` = @company, `address` = @address, `country` = @country, `push_token` = @push_token";
 
-                var objSelectCommand = new SQLiteCommand(strUpdate, objDatabase.objConnection);
-                objDatabase.OpenConnetcion();
+                var objUpdateCommand = new SQLiteCommand(strUpdate, objDatabase.objConnection);
+                objDatabase.OpenConnection();
 
-                objSelectCommand.CommandType = CommandType.Text;
-                objSelectCommand.Parameters.AddWithValue("@id", id);
-                objSelectCommand.Parameters.AddWithValue("@name", name);
-                objSelectCommand.Parameters.AddWithValue("@email", email);
-                objSelectCommand.Parameters.AddWithValue("@access_token", access_token);
-                objSelectCommand.Parameters.AddWithValue("@lang_id", lang_id);
-                objSelectCommand.Parameters.AddWithValue("@user_kind", user_kind);
-                objSelectCommand.Parameters.AddWithValue("@company", company);
-                objSelectCommand.Parameters.AddWithValue("@address", address);
-                objSelectCommand.Parameters.AddWithValue("@country", country);
-                objSelectCommand.Parameters.AddWithValue("@push_token", push_token);
+                objUpdateCommand.CommandType = CommandType.Text;
+                objUpdateCommand.Parameters.AddWithValue("@id", id);
+                objUpdateCommand.Parameters.AddWithValue("@name", name);
+                objUpdateCommand.Parameters.AddWithValue("@email", email);
+                objUpdateCommand.Parameters.AddWithValue("@access_token", access_token);
+                objUpdateCommand.Parameters.AddWithValue("@lang_id", lang_id);
+                objUpdateCommand.Parameters.AddWithValue("@user_kind", user_kind);
+                objUpdateCommand.Parameters.AddWithValue("@company", company);
+                objUpdateCommand.Parameters.AddWithValue("@address", address);
+                objUpdateCommand.Parameters.AddWithValue("@country", country);
+                objUpdateCommand.Parameters.AddWithValue("@push_token", push_token);
 
                 try
                 {
-                    objSelectCommand.ExecuteNonQuery();
+                    objUpdateCommand.ExecuteNonQuery();
                 }
                 finally
                 {
@@ -70,7 +70,7 @@ namespace Calnelor.Model
             string strSQL = "SELECT * FROM `user`";
 
             var objSelectCommand = new SQLiteCommand(strSQL, objDatabase.objConnection);
-            objDatabase.OpenConnetcion();
+            objDatabase.OpenConnection();
 
             // On an empty table every field keeps its default: id, lang_id and country are 0 and
             // the strings are null. The reader is closed even when a cast below throws.
