@@ -72,7 +72,7 @@ namespace Calnelor
             this.picDel.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.picDel.TabIndex = 3;
             this.picDel.TabStop = false;
-            this.picDel.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.picDel.Click += new System.EventHandler(this.picDel_Click);
             // 
             // paLine
             // 

@@ -100,7 +100,7 @@ namespace Calnelor
         /// Id and Kind must hold integer text, since int.Parse throws on null or non-numeric
         /// values. The fourth ancestor must be the frmSettings window, or the cast fails.
         /// </summary>
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void picDel_Click(object sender, EventArgs e)
         {
             ((frmSettings)this.Parent.Parent.Parent.Parent).delServer(int.Parse(Id), IdContent, int.Parse(Kind), LocalPath);
         }
@@ -112,17 +112,17 @@ namespace Calnelor
             this.Size = new Size(((frmSettings)this.Parent.Parent.Parent.Parent).Width - 32, 35);
 
             // Shared margin for the top and left offsets.
-            int s = 5;
+            int intMargin = 5;
 
             //Name
-            lbName.Left = s;
-            lbName.Top = s;
+            lbName.Left = intMargin;
+            lbName.Top = intMargin;
 
             // File
-            lbFile.Top = s;
+            lbFile.Top = intMargin;
 
             //Size
-            lbSize.Top = s;
+            lbSize.Top = intMargin;
 
             // image
             picDel.Left = this.Width - 50;
@@ -131,12 +131,12 @@ namespace Calnelor
             // wide, the icon is at 518 and the size label at 438.
             lbSize.Left = picDel.Left - 80;
 
-            lbFile.Left = s + 150;
+            lbFile.Left = intMargin + 150;
 
             // separator
             paLine.Size = new Size(this.Width, 1);
             paLine.Left = 5;
-            paLine.Top = picDel.Bottom + s;
+            paLine.Top = picDel.Bottom + intMargin;
 
         }
     }

@@ -41,11 +41,11 @@ namespace Calnelor
                     {
                         // A failed delete is queued under the full local path and kind, so it can
                         // be removed later.
-                        Calnelor.Model.DeleteCls library = new Calnelor.Model.DeleteCls();
+                        Calnelor.Model.DeleteCls objDelete = new Calnelor.Model.DeleteCls();
                         Dictionary<string, object> data = new Dictionary<string, object>();
                         data["id_contents"] = local_file;
                         data["kind"] = arrFileClicked.kind.ToString();
-                        library.setDelete(data);
+                        objDelete.setDelete(data);
 
                         Console.WriteLine("The process failed: {0}", ee.ToString());
                     }
@@ -64,11 +64,11 @@ namespace Calnelor
                         }
                         catch (Exception ee)
                         {
-                            Calnelor.Model.DeleteCls library = new Calnelor.Model.DeleteCls();
+                            Calnelor.Model.DeleteCls objDelete = new Calnelor.Model.DeleteCls();
                             Dictionary<string, object> data = new Dictionary<string, object>();
                             data["id_contents"] = local_thumb_file;
                             data["kind"] = arrFileClicked.kind.ToString();
-                            library.setDelete(data);
+                            objDelete.setDelete(data);
 
                             Console.WriteLine("The process failed: {0}", ee.ToString());
                         }

@@ -94,8 +94,8 @@ private void createItem(Panel pnListData, dynamic dynLibrary, int X = 0, int Y =
             if (File.Exists(thumbPath))
             {
                 // A copy is shown, so the file is closed at once and stays free to delete.
-                using (Stream streammy = File.OpenRead(thumbPath))
-                using (Image image = Image.FromStream(streammy))
+                using (Stream stream = File.OpenRead(thumbPath))
+                using (Image image = Image.FromStream(stream))
                 {
                     itemThumb.Image = new Bitmap(image);
                 }

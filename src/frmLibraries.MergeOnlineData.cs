@@ -21,15 +21,15 @@ namespace Calnelor
         {
             if (frmMain.objLogin.status > 0)
             {
-                var librarySDr = objLibrary.getLibraries(0L, -1L, "", 0L, 1L, "", "");
+                var deletedLibraries = objLibrary.getLibraries(0L, -1L, "", 0L, 1L, "", "");
 
                 // The withdrawal runs only when exactly one library row comes back; with zero or
                 // several rows nothing is withdrawn from the server.
-                if (librarySDr.Count() == 1)
+                if (deletedLibraries.Count() == 1)
                 {
-                    foreach (var libRow in librarySDr)
+                    foreach (var libRow in deletedLibraries)
                     {
-                        dynamic libRows = librarySDr[libRow.Key];
+                        dynamic libRows = deletedLibraries[libRow.Key];
 
                         string WebApiPostUrl = Config.apiUrl;
 
@@ -63,21 +63,21 @@ namespace Calnelor
                         if (frmMain.WebApiPostMethod(JsonConvert.SerializeObject(passData), WebApiPostUrl, false, false) != "NG")
                         {
                             int libraryID = (int)libRows["id"];
-                            int listCatalog = (int)libRows["kind"];
-                            objLibrary.removeLibrary(libraryID, listCatalog);
+                            int intKind = (int)libRows["kind"];
+                            objLibrary.removeLibrary(libraryID, intKind);
                         }
                     }
                 }
 
                 DeleteCls deletes = new DeleteCls();
 
-                var deleteSDr = deletes.getAllDelete();
+                var queuedDeletes = deletes.getAllDelete();
 
-                if (deleteSDr.Count() > 0)
+                if (queuedDeletes.Count() > 0)
                 {
-                    foreach (var deleteRow in deleteSDr)
+                    foreach (var deleteRow in queuedDeletes)
                     {
-                        dynamic deleteRows = deleteSDr[deleteRow.Key];
+                        dynamic deleteRows = queuedDeletes[deleteRow.Key];
                         try
                         {
                             // A path that is already gone needs no deleting, so only its queue
@@ -135,33 +135,33 @@ namespace Calnelor
                             int libraryID = d.dl_id;
                             // Stays -1 when the server sends a type not listed below, and that
                             // value is still passed to setUpdateLibrary.
-                            int listCatalog = -1;
+                            int intKind = -1;
 
                             switch (d.type.ToString())
                             {
                                 case "catalog":
-                                    listCatalog = 0;
+                                    intKind = 0;
                                     break;
                                 case "manual":
-                                    listCatalog = 1;
+                                    intKind = 1;
                                     break;
                                 case "movie":
-                                    listCatalog = 2;
+                                    intKind = 2;
                                     break;
                                 case "material":
-                                    listCatalog = 3;
+                                    intKind = 3;
                                     break;
                                 // Both FAQ types share local list 4, so either one flags the same
                                 // list.
                                 case "faq_movie":
                                 case "faq_text":
-                                    listCatalog = 4;
+                                    intKind = 4;
                                     break;
                                 default:
                                     break;
                             }
 
-                            objLibrary.setUpdateLibrary(libraryID, listCatalog, 1);
+                            objLibrary.setUpdateLibrary(libraryID, intKind, 1);
                         }
                     }
                 }

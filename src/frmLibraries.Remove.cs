@@ -19,7 +19,7 @@ namespace Calnelor
             // The overlay and download box are hidden before any rows are removed.
             pnMask.Hide(); pnDownloadBox.Hide();
 
-            string sFile = arrFileClicked.id_contents;
+            string sIdContents = arrFileClicked.id_contents;
             string sFileUrl = arrFileClicked.file_url.ToString();
             int intId = arrFileClicked.id;
             string strUrl = Config.apiUrl;
@@ -27,22 +27,22 @@ namespace Calnelor
 
             Panel pnParentList = pnListCatalog;
 
-            int intCheckNo = arrFileClicked.kind;
-            switch (intCheckNo)
+            int intKind = arrFileClicked.kind;
+            switch (intKind)
             {
                 case 1:
                     strUrl = strUrl + "manual/deletebookshelf";
-                    dicPost.Add("manual_id", sFile);
+                    dicPost.Add("manual_id", sIdContents);
                     pnParentList = pnListManual;
                     break;
                 case 2:
                     strUrl = strUrl + "movie/deletebookshelf";
-                    dicPost.Add("movie_id", sFile);
+                    dicPost.Add("movie_id", sIdContents);
                     pnParentList = pnListVideo;
                     break;
                 case 3:
                     strUrl = strUrl + "material/deletebookshelf";
-                    dicPost.Add("material_id", sFile);
+                    dicPost.Add("material_id", sIdContents);
                     pnParentList = pnListMaterial;
                     break;
                 case 4:
@@ -51,11 +51,11 @@ namespace Calnelor
                     // its file's extension, as when it was added.
                     if (Path.GetExtension(arrFileClicked.file_url.ToString()).ToLower() == ".mp4")
                     {
-                        dicPost.Add("faq_movie_id", sFile);
+                        dicPost.Add("faq_movie_id", sIdContents);
                     }
                     else
                     {
-                        dicPost.Add("faq_text_id", sFile);
+                        dicPost.Add("faq_text_id", sIdContents);
                     }
                     pnParentList = pnListMaterial;
                     break;
@@ -63,7 +63,7 @@ namespace Calnelor
                 // pnListCatalog.
                 default:
                     strUrl = strUrl + "catalog/deletebookshelf";
-                    dicPost.Add("id_contents", sFile);
+                    dicPost.Add("id_contents", sIdContents);
                     break;
             }
 
@@ -71,11 +71,11 @@ namespace Calnelor
             // the server can be told later; any other reply removes the local record outright.
             if (frmMain.WebApiPostMethod(JsonConvert.SerializeObject(dicPost), strUrl, false, false) != "NG")
             {
-                objLibrary.removeLibrary(intId, intCheckNo);
+                objLibrary.removeLibrary(intId, intKind);
             }
             else
             {
-                objLibrary.setDeleteLibrary(intId, intCheckNo);
+                objLibrary.setDeleteLibrary(intId, intKind);
             }
 
             foreach (Panel pnNextRowAll in pnListAll.Controls.OfType<Panel>())

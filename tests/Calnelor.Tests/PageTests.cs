@@ -44,7 +44,7 @@ namespace Calnelor.Tests
             Assert.Equal("cutter_1.0.pdf", row.FileName);
             Assert.Equal("13 bytes", row.FileSize);
 
-            App.Ui(() => App.Call(row, "pictureBox1_Click", row, EventArgs.Empty));
+            App.Ui(() => App.Call(row, "picDel_Click", row, EventArgs.Empty));
 
             Assert.Equal(3, rows().Length);
             Assert.Empty(new LibraryCls().getLibraries(101, 1, "", 0, -1));
