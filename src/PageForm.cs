@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using Calnelor.Class;
 
 namespace Calnelor
 {
@@ -32,7 +33,7 @@ namespace Calnelor
             picTopPage.Size = new Size(25, 25);
             picTopPage.SizeMode = PictureBoxSizeMode.StretchImage;
             picTopPage.Cursor = Cursors.Hand;
-            picTopPage.Click += (s, e) => frmMain.setPage(0);
+            picTopPage.Click += (s, e) => frmMain.setPage((int)Enums.PageList.TopForm);
 
             lbTitle.AutoSize = true;
             lbTitle.Font = new Font("Meiryo", 10F, FontStyle.Bold);

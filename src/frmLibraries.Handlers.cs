@@ -5,6 +5,7 @@ using System.Resources;
 using System.Windows.Forms;
 using Calnelor.Properties;
 using Newtonsoft.Json;
+using Calnelor.Class;
 
 namespace Calnelor
 {
@@ -224,13 +225,13 @@ namespace Calnelor
             loadLibraries();
         }
 
-        private void picTopPage_Click(object sender, EventArgs e) { frmMain.setPage(0); }
-        private void staffClick(object sender, EventArgs e) { frmMain.setPage(10); }
+        private void picTopPage_Click(object sender, EventArgs e) { frmMain.setPage((int)Enums.PageList.TopForm); }
+        private void staffClick(object sender, EventArgs e) { frmMain.setPage((int)Enums.PageList.StaffMenu); }
 
-        private void pnSetting_Click(object sender, EventArgs e) { frmMain.setPage(3); }
-        private void pnProduct_Click(object sender, EventArgs e) { frmMain.setPage(4); }
-        private void pnManual_Click(object sender, EventArgs e) { frmMain.setPage(5); }
-        private void pnMovie_Click(object sender, EventArgs e) { frmMain.setPage(6); }
+        private void pnSetting_Click(object sender, EventArgs e) { frmMain.setPage((int)Enums.PageList.Setting); }
+        private void pnProduct_Click(object sender, EventArgs e) { frmMain.setPage((int)Enums.PageList.ProductCatalog); }
+        private void pnManual_Click(object sender, EventArgs e) { frmMain.setPage((int)Enums.PageList.InstructionManual); }
+        private void pnMovie_Click(object sender, EventArgs e) { frmMain.setPage((int)Enums.PageList.ProductMovie); }
 
         private void pnSetting_MouseHover(object sender, EventArgs e) { picSetting.Image = Resources.foot_05_on; }
         private void pnSetting_MouseLeave(object sender, EventArgs e) { picSetting.Image = Resources.foot_05; }

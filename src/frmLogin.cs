@@ -11,6 +11,7 @@ using Quobject.SocketIoClientDotNet.Client;
 using System.Windows;
 using Calnelor.Properties;
 using Calnelor.Model;
+using Calnelor.Class;
 
 namespace Calnelor
 {
@@ -79,7 +80,7 @@ namespace Calnelor
         // page allocation
         private void picTopPage_Click(object sender, EventArgs e)
         {
-            frmMain.setPage(0);
+            frmMain.setPage((int)Enums.PageList.TopForm);
         }
 
         // form resize
@@ -249,7 +250,7 @@ namespace Calnelor
         // member registration
         private void btRegisterMember_Click(object sender, EventArgs e)
         {
-            frmMain.setPage(2);
+            frmMain.setPage((int)Enums.PageList.Registration);
         }
 
         /// <summary>
@@ -317,7 +318,7 @@ namespace Calnelor
                     frmMain.objLogin.lang_id = langId;
                     // A status of 0 means the server rejected the credentials. Return before the
                     // profile request so no user is stored.
-                    if (frmMain.objLogin.status == 0)
+                    if (frmMain.objLogin.status == (int)Enums.Login.Offline)
                     {
                         lbErrorLogin.Text = strIncorrectLogin;
                         txtEmail.Focus();
@@ -367,13 +368,13 @@ namespace Calnelor
                         }
 
                         // goto top page
-                        frmMain.setPage(0);
+                        frmMain.setPage((int)Enums.PageList.TopForm);
                     }
                     else
                     {
                         // When the profile cannot be loaded, the login object is marked as not
                         // signed in and as a plain customer, even though the login call succeeded.
-                        frmMain.objLogin.status = 0;
+                        frmMain.objLogin.status = (int)Enums.Login.Offline;
                         frmMain.objLogin.user_kind = "customer";
                         lbErrorLogin.Text = strIncorrectLogin;
                         txtEmail.Focus();

@@ -71,7 +71,7 @@ namespace Calnelor
             // matches objLogin.lang_id. lang_id 1 stands when no user is stored, because reLogin
             // then changes nothing.
             strCurrentlanguage = CultureInfo.InstalledUICulture.TwoLetterISOLanguageName;
-            objLogin.status = 0;
+            objLogin.status = (int)Enums.Login.Offline;
             objLogin.lang_id = 1;
             
             var db = new Class.DatabaseCls();
@@ -284,100 +284,99 @@ namespace Calnelor
             // The order of lstPage.Add defines each page's index: 0 top, 1 login, 2 registration,
             // 3 settings, 4 product catalog, 5 instruction manual, 6 product movie, 7 teaching
             // movie, 8 manual detail, 9 staff, 10 staff menu, 11 libraries, 12 FAQs, 13 FAQ
-            // detail. The literal indices in setPage and the Enums.PageList values passed to it
-            // address pages by this order.
+            // detail. The Enums.PageList values passed to setPage address pages by this order.
             lstPage.Add(pnTopForm);
-            lstPage[0].Hide();
+            lstPage[(int)Enums.PageList.TopForm].Hide();
 
             frmLogin objLogin = new frmLogin { Dock = DockStyle.Fill, TopLevel = false, TopMost = true };
             objLogin.FormBorderStyle = FormBorderStyle.None;
             pnLoginForm.Controls.Add(objLogin);
             objLogin.Show();
             lstPage.Add(pnLoginForm);
-            lstPage[1].Hide();
+            lstPage[(int)Enums.PageList.LoginForm].Hide();
 
             frmRegistration objRegistration = new frmRegistration { Dock = DockStyle.Fill, TopLevel = false, TopMost = true };
             objRegistration.FormBorderStyle = FormBorderStyle.None;
             pnRegisForm.Controls.Add(objRegistration);
             objRegistration.Show();
             lstPage.Add(pnRegisForm);
-            lstPage[2].Hide();
+            lstPage[(int)Enums.PageList.Registration].Hide();
 
             frmSettings objSetting = new frmSettings { Dock = DockStyle.Fill, TopLevel = false, TopMost = true };
             objSetting.FormBorderStyle = FormBorderStyle.None;
             pnSetting.Controls.Add(objSetting);
             objSetting.Show();
             lstPage.Add(pnSetting);
-            lstPage[3].Hide();
+            lstPage[(int)Enums.PageList.Setting].Hide();
 
             frmProduct objProduct = new frmProduct { Dock = DockStyle.Fill, TopLevel = false, TopMost = true };
             objProduct.FormBorderStyle = FormBorderStyle.None;
             pnProductCatalog.Controls.Add(objProduct);
             objProduct.Show();
             lstPage.Add(pnProductCatalog);
-            lstPage[4].Hide();
+            lstPage[(int)Enums.PageList.ProductCatalog].Hide();
 
             frmInstructionManual objInstruction = new frmInstructionManual { Dock = DockStyle.Fill, TopLevel = false, TopMost = true };
             objInstruction.FormBorderStyle = FormBorderStyle.None;
             pnInstructionManual.Controls.Add(objInstruction);
             objInstruction.Show();
             lstPage.Add(pnInstructionManual);
-            lstPage[5].Hide();
+            lstPage[(int)Enums.PageList.InstructionManual].Hide();
 
             frmMovie objMovie = new frmMovie { Dock = DockStyle.Fill, TopLevel = false, TopMost = true };
             objMovie.FormBorderStyle = FormBorderStyle.None;
             pnProductMovie.Controls.Add(objMovie);
             objMovie.Show();
             lstPage.Add(pnProductMovie);
-            lstPage[6].Hide();
+            lstPage[(int)Enums.PageList.ProductMovie].Hide();
 
             frTeachingMovie.FormBorderStyle = FormBorderStyle.None;
             pnTeachingMovie.Controls.Add(frTeachingMovie);
             frTeachingMovie.Show();
             lstPage.Add(pnTeachingMovie);
-            lstPage[7].Hide();
+            lstPage[(int)Enums.PageList.TeachingMovie].Hide();
 
             frmManual objManual = new frmManual { Dock = DockStyle.Fill, TopLevel = false, TopMost = true };
             objManual.FormBorderStyle = FormBorderStyle.None;
             pnManualDetail.Controls.Add(objManual);
             objManual.Show();
             lstPage.Add(pnManualDetail);
-            lstPage[8].Hide();
+            lstPage[(int)Enums.PageList.ManualDetail].Hide();
 
             frmStaff objStaff = new frmStaff { Dock = DockStyle.Fill, TopLevel = false, TopMost = true };
             objStaff.FormBorderStyle = FormBorderStyle.None;
             pnStaff.Controls.Add(objStaff);
             objStaff.Show();
             lstPage.Add(pnStaff);
-            lstPage[9].Hide();
+            lstPage[(int)Enums.PageList.Staff].Hide();
 
             frmStaffMenu objStaffMenu = new frmStaffMenu { Dock = DockStyle.Fill, TopLevel = false, TopMost = true };
             objStaffMenu.FormBorderStyle = FormBorderStyle.None;
             pnStaffMenu.Controls.Add(objStaffMenu);
             objStaffMenu.Show();
             lstPage.Add(pnStaffMenu);
-            lstPage[10].Hide();
+            lstPage[(int)Enums.PageList.StaffMenu].Hide();
 
             frmLibraries objLib = new frmLibraries { Dock = DockStyle.Fill, TopLevel = false, TopMost = true };
             objLib.FormBorderStyle = FormBorderStyle.None;
             pnLibraries.Controls.Add(objLib);
             objLib.Show();
             lstPage.Add(pnLibraries);
-            lstPage[11].Hide();
+            lstPage[(int)Enums.PageList.Libraries].Hide();
 
             frmFAQs objFAQ = new frmFAQs { Dock = DockStyle.Fill, TopLevel = false, TopMost = true };
             objFAQ.FormBorderStyle = FormBorderStyle.None;
             pnFAQs.Controls.Add(objFAQ);
             objFAQ.Show();
             lstPage.Add(pnFAQs);
-            lstPage[12].Hide();
+            lstPage[(int)Enums.PageList.FAQs].Hide();
 
             frmFAQDetail objFAQDetail = new frmFAQDetail { Dock = DockStyle.Fill, TopLevel = false, TopMost = true };
             objFAQDetail.FormBorderStyle = FormBorderStyle.None;
             pnFAQDetail.Controls.Add(objFAQDetail);
             objFAQDetail.Show();
             lstPage.Add(pnFAQDetail);
-            lstPage[13].Hide();
+            lstPage[(int)Enums.PageList.FAQDetail].Hide();
 
         }
         private void frmSplash_Resize(object sender, EventArgs e)
@@ -406,12 +405,12 @@ namespace Calnelor
             if (lstIndex != pageIndex)
             {
                 bool check = true;
-                // Page 0 must stay exempt. Both web helpers call setPage(0) after a failed
-                // request, and a probe here would then send another request from inside that
-                // failure. Pages 0, 7, 8, 11 and 3 open without the check. Every other page needs
-                // the manual-type GET to succeed; on failure that GET has already shown the
-                // offline message and moved to the top page.
-                if (!Array.Exists(new int[] { 0, 7, 8, 11, 3 }, element => element == pageIndex))
+                // The top page must stay exempt. Both web helpers show it after a failed request,
+                // and a probe here would then send another request from inside that failure. The
+                // top, teaching-movie, manual-detail, library and settings pages open without the
+                // check. Every other page needs the manual-type GET to succeed; on failure that
+                // GET has already shown the offline message and moved to the top page.
+                if (!Array.Exists(new int[] { (int)Enums.PageList.TopForm, (int)Enums.PageList.TeachingMovie, (int)Enums.PageList.ManualDetail, (int)Enums.PageList.Libraries, (int)Enums.PageList.Setting }, element => element == pageIndex))
                 {
                     string apiGetManual = webGetMethod(Properties.Config.apiUrl + "product/listtypemanual/lang_id/" + Convert.ToString(objLogin.lang_id));
                     if (apiGetManual == "NG")
@@ -421,7 +420,7 @@ namespace Calnelor
                 }
                 // Settings is probed only while offline. On failure the top page is shown and made
                 // current instead of the requested page.
-                if (pageIndex == 3 && objLogin.status == (int)Enums.Login.Offline)
+                if (pageIndex == (int)Enums.PageList.Setting && objLogin.status == (int)Enums.Login.Offline)
                 {
                     string apiGetManual = webGetMethod(Properties.Config.apiUrl + "product/listtypemanual/lang_id/" + Convert.ToString(objLogin.lang_id));
                     if (apiGetManual == "NG")
@@ -536,7 +535,7 @@ namespace Calnelor
                     {
                         MessageBox.Show(Languages.toppage_en.offline_message_01);
                     }
-                    frmMain.setPage(0);
+                    frmMain.setPage((int)Enums.PageList.TopForm);
                 }
                 //there is no internet connection so can't login with web service
                 return "NG";
@@ -593,7 +592,7 @@ namespace Calnelor
                     {
                         MessageBox.Show(Languages.toppage_en.offline_message_01);
                     }
-                    frmMain.setPage(0);
+                    frmMain.setPage((int)Enums.PageList.TopForm);
                 }
                 //there is no internet connection so can't login with web service
                 return "NG";

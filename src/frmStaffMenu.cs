@@ -1,6 +1,7 @@
 using Calnelor.Properties;
 using System;
 using System.Windows.Forms;
+using Calnelor.Class;
 
 
 
@@ -103,7 +104,7 @@ namespace Calnelor
 
         private void picTopPage_Click(object sender, EventArgs e)
         {
-            frmMain.setPage(0); //Go Top Menu
+            frmMain.setPage((int)Enums.PageList.TopForm); //Go Top Menu
         }
 
       
@@ -111,13 +112,13 @@ namespace Calnelor
         //SET ACTION FOR USER PAGE
         private void picStaff_Click(object sender, EventArgs e)
         {
-            frmMain.setPage(9); //Go Top Menu Staff
+            frmMain.setPage((int)Enums.PageList.Staff); //Go Top Menu Staff
         }
 
         //ADD 2020.02.16 FAQ
         private void pnFaq_Click(object sender, EventArgs e)
         {
-            frmMain.setPage(12); //Go FAQ
+            frmMain.setPage((int)Enums.PageList.FAQs); //Go FAQ
         }
 
         private void picfaq_Click(object sender, EventArgs e)
@@ -139,7 +140,7 @@ namespace Calnelor
 
         private void pnStaff_Click(object sender, EventArgs e)
         {
-            frmMain.setPage(9); //Go Top Menu Staff
+            frmMain.setPage((int)Enums.PageList.Staff); //Go Top Menu Staff
         }
 
         private void picIstaff_Click(object sender, EventArgs e)

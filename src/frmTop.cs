@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Calnelor.Class;
 
 namespace Calnelor
 {
@@ -25,8 +26,8 @@ namespace Calnelor
                 bt.Cursor = Cursors.Hand;
                 this.Controls.Add(bt);
             }
-            btLogin.Click += (s, e) => frmMain.setPage(1);
-            btLibrary.Click += (s, e) => frmMain.setPage(11);
+            btLogin.Click += (s, e) => frmMain.setPage((int)Enums.PageList.LoginForm);
+            btLibrary.Click += (s, e) => frmMain.setPage((int)Enums.PageList.Libraries);
             this.VisibleChanged += frmTop_VisibleChanged;
             this.SizeChanged += (s, e) =>
             {
