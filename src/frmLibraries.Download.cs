@@ -59,7 +59,7 @@ namespace Calnelor
                         file_url = Properties.Config.apiUrl + ".." + arrFileClicked.file_url + "/"+ arrFileClicked.file;
                     }
 
-                    strFileDownloadPath = fbd.SelectedPath.ToString();
+                    strFileDownloadPath = fbd.SelectedPath;
                 }
             }
             else

@@ -64,10 +64,9 @@ namespace Calnelor
                     var docs = JsonConvert.DeserializeObject<dynamic>(response);
                     foreach (var doc in docs)
                     {
-                        var item = new Dictionary<string, object>();
                         // Only the dl_id of each hit is used. The full row is read locally, and
                         // only its first entry, key "0", is kept.
-                        item = this.objLibrary.getLibraries(Int64.Parse(doc.dl_id.ToString()));
+                        Dictionary<string, object> item = this.objLibrary.getLibraries(Int64.Parse(doc.dl_id.ToString()));
                         if (item.Count() > 0)
                             data[data.Count().ToString()] = item["0"];
                     }
@@ -90,7 +89,7 @@ namespace Calnelor
                         this.createItem(this.pnListAll, row);
                         // Kind "0" is catalog, "1" is manual and "2" is video. Any other kind,
                         // including an unknown one, goes to material.
-                        switch (row["kind"].ToString() as string)
+                        switch (row["kind"].ToString())
                         {
                             case "0":
                                 this.createItem(this.pnListCatalog, row);
@@ -109,7 +108,7 @@ namespace Calnelor
                     else
                     {
                         this.createItemRow(this.pnListAll, row);
-                        switch (row["kind"].ToString() as string)
+                        switch (row["kind"].ToString())
                         {
                             case "0":
                                 this.createItemRow(this.pnListCatalog, row);

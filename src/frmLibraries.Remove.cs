@@ -20,7 +20,6 @@ namespace Calnelor
             pnMask.Hide(); pnDownloadBox.Hide();
 
             string sIdContents = arrFileClicked.id_contents;
-            string sFileUrl = arrFileClicked.file_url.ToString();
             int intId = arrFileClicked.id;
             string strUrl = Config.apiUrl;
             Dictionary<string, string> dicPost = new Dictionary<string, string>();

@@ -100,9 +100,8 @@ namespace Calnelor
                 }
             }
 
-            Dictionary<string, object> lstLanguage = new Dictionary<string, object>();
             // Keys are parsed as long below, so each must be a numeric id string.
-            lstLanguage = objLanguages.getLanguages();
+            Dictionary<string, object> lstLanguage = objLanguages.getLanguages();
             if (lstLanguage.Count() > 0)
             {
                 foreach (var index in lstLanguage.Keys)
@@ -136,8 +135,7 @@ namespace Calnelor
             // kind must parse as an int.
             if (Class.CommonCls.checkNetwork())
             {
-                Dictionary<string, object> reLibrary = new Dictionary<string, object>();
-                reLibrary = objLibrary.getLibraries(0, -1, "", 0, 1);
+                Dictionary<string, object> reLibrary = objLibrary.getLibraries(0, -1, "", 0, 1);
                 foreach (KeyValuePair<string, dynamic> entry in reLibrary)
                 {
                     delServer(entry.Value["id"].ToString(), entry.Value["id_contents"], int.Parse(entry.Value["kind"].ToString()));
@@ -519,7 +517,6 @@ namespace Calnelor
                 // test for the literal "NG", so a body of exactly "NG" reads as a failure. With
                 // showMessageOffline the user sees the offline text in the current language and
                 // the top page is shown. An error reply is closed so its connection is freed.
-                WebExceptionStatus webExceptionStatus = webException.Status;
                 webException.Response?.Close();
                 if (showMessageOffline)
                 {
@@ -575,7 +572,6 @@ namespace Calnelor
             catch (WebException webException) {
                 // Same handling as the POST helper: error reply closed, offline text, top page,
                 // then "NG".
-                WebExceptionStatus webExceptionStatus = webException.Status;
                 webException.Response?.Close();
 
                 if (showMessageOffline)
@@ -686,8 +682,7 @@ namespace Calnelor
         public static void setLanguageId()
         {
             LanguagesCls objLanguages = new LanguagesCls();
-            Dictionary<string, object> lstLanguage = new Dictionary<string, object>();
-            lstLanguage = objLanguages.getLanguages();
+            Dictionary<string, object> lstLanguage = objLanguages.getLanguages();
             if (lstLanguage.Count() > 0)
             {
                 foreach (var index in lstLanguage.Keys)
@@ -695,7 +690,7 @@ namespace Calnelor
                     dynamic data = lstLanguage[index];
                     if (data["code"] == strCurrentlanguage)
                     {
-                        objLogin.lang_id = long.Parse(index.ToString());
+                        objLogin.lang_id = long.Parse(index);
                         UserCls objUser = new UserCls();
                         objUser.lang_id = objLogin.lang_id;
                         objUser.setUser();

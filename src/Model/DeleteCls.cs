@@ -31,7 +31,6 @@ namespace Calnelor.Model
         // 削除するコンテツを登録
         public void setDelete(Dictionary<string, object> objData)
         {
-            Dictionary<string, object> newData = new Dictionary<string, object>();
             SQLiteCommand objCommand = new SQLiteCommand("INSERT INTO `deletes` (`id_contents`, `kind`) VALUES  (@id_contents, @kind)", objDatabase.objConnection);
             objDatabase.OpenConnection();
 

@@ -30,8 +30,6 @@ namespace Calnelor.Model
         // 言語を登録
         public void setLanguage(String id, String name, string code)
         {
-            Dictionary<string, object> objResult = new Dictionary<string, object>();
-
             // 登録されているかフラグだて
             Dictionary<String, Object> objSelect = getLanguages(Int64.Parse(id));
             String strQuery = "";
@@ -69,7 +67,7 @@ namespace Calnelor.Model
             // at their defaults, every language is returned.
             if (id != 0)
             {
-                strSelect += "WHERE `id` = " + Int64.Parse(id.ToString());
+                strSelect += "WHERE `id` = " + id;
             }
             if (code != "")
             {

@@ -25,11 +25,9 @@ namespace Calnelor.Model
         {
             
 
-            Dictionary<string, object> objSelect = new Dictionary<string, object>();
-
             // Only id_contents and kind narrow this lookup. Rows marked deleted are found too, so an
             // item added again rewrites its old row instead of inserting a second one.
-            objSelect = getLibraries(0, objData["kind"], objData["id_contents"], 0, -1);
+            Dictionary<string, object> objSelect = getLibraries(0, objData["kind"], objData["id_contents"], 0, -1);
 
             string strSql = "";
             // With no matching row a new one is inserted with both flags at 0. Otherwise the
