@@ -58,7 +58,7 @@ namespace Calnelor
             this.pnListAll = new System.Windows.Forms.Panel();
             this.pnSearch = new System.Windows.Forms.Panel();
             this.picCloseSearch = new System.Windows.Forms.PictureBox();
-            this.txtKeywork = new System.Windows.Forms.TextBox();
+            this.txtKeyword = new System.Windows.Forms.TextBox();
             this.lwSort = new System.Windows.Forms.ListView();
             this.pnAll = new System.Windows.Forms.Panel();
             this.pnProCatalog = new System.Windows.Forms.Panel();
@@ -724,7 +724,7 @@ namespace Calnelor
             this.pnSearch.BackColor = System.Drawing.Color.White;
             this.pnSearch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pnSearch.Controls.Add(this.picCloseSearch);
-            this.pnSearch.Controls.Add(this.txtKeywork);
+            this.pnSearch.Controls.Add(this.txtKeyword);
             this.pnSearch.Location = new System.Drawing.Point(608, 420);
             this.pnSearch.Name = "pnSearch";
             this.pnSearch.Size = new System.Drawing.Size(328, 51);
@@ -742,15 +742,15 @@ namespace Calnelor
             this.picCloseSearch.TabStop = false;
             this.picCloseSearch.Click += new System.EventHandler(this.picCloseSearch_Click);
             // 
-            // txtKeywork
+            // txtKeyword
             // 
-            this.txtKeywork.Font = new System.Drawing.Font("Meiryo", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtKeywork.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(77)))));
-            this.txtKeywork.Location = new System.Drawing.Point(15, 11);
-            this.txtKeywork.Name = "txtKeywork";
-            this.txtKeywork.Size = new System.Drawing.Size(294, 27);
-            this.txtKeywork.TabIndex = 0;
-            this.txtKeywork.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtKeywork_KeyUp);
+            this.txtKeyword.Font = new System.Drawing.Font("Meiryo", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtKeyword.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(77)))), ((int)(((byte)(77)))), ((int)(((byte)(77)))));
+            this.txtKeyword.Location = new System.Drawing.Point(15, 11);
+            this.txtKeyword.Name = "txtKeyword";
+            this.txtKeyword.Size = new System.Drawing.Size(294, 27);
+            this.txtKeyword.TabIndex = 0;
+            this.txtKeyword.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtKeyword_KeyUp);
             // 
             // lwSort
             // 

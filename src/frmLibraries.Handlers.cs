@@ -207,10 +207,10 @@ namespace Calnelor
         {
             pnSearch.BringToFront();
             pnSearch.Show();
-            txtKeywork.Focus();
+            txtKeyword.Focus();
         }
 
-        private void txtKeywork_KeyUp(object sender, KeyEventArgs e)
+        private void txtKeyword_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
@@ -220,7 +220,7 @@ namespace Calnelor
 
         private void picCloseSearch_Click(object sender, EventArgs e)
         {
-            txtKeywork.Text = "";
+            txtKeyword.Text = "";
             pnSearch.Hide();
             loadLibraries();
         }

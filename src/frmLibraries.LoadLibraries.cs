@@ -32,13 +32,13 @@ namespace Calnelor
             this.pnListVideo.Controls.Clear();
             this.pnListMaterial.Controls.Clear();
             var IsSearch = false;
-            if (this.txtKeywork.Text != "")
+            if (this.txtKeyword.Text != "")
             {
                 var url = Config.apiUrl +
                     "product/bookshelf/lang_id/" + frmMain.objLogin.lang_id;
                 var para = new Dictionary<string, object>();
                 para.Add("lang_id", frmMain.objLogin.lang_id);
-                para.Add("keyword", this.txtKeywork.Text);
+                para.Add("keyword", this.txtKeyword.Text);
                 // The service takes sort keywords rather than SQL. These strings must match
                 // strSortBy exactly. Any other value sends no sortby, so the service decides the
                 // order.
@@ -76,8 +76,8 @@ namespace Calnelor
             // then replaces anything gathered above, so a failed search still lists documents,
             // filtered by the keyword in the query. A search that succeeds with zero hits stays
             // empty.
-            if (!IsSearch || this.txtKeywork.Text == "")
-                data = this.objLibrary.getLibraries(0, -1, "", frmMain.objLogin.lang_id, 0, this.txtKeywork.Text, this.strSortBy);
+            if (!IsSearch || this.txtKeyword.Text == "")
+                data = this.objLibrary.getLibraries(0, -1, "", frmMain.objLogin.lang_id, 0, this.txtKeyword.Text, this.strSortBy);
             if (data.Count() > 0)
             {
                 foreach (var k in data)

@@ -56,7 +56,7 @@ namespace Calnelor
         private Panel pnListAll;
         private Panel pnSearch;
         private PictureBox picCloseSearch;
-        private TextBox txtKeywork;
+        private TextBox txtKeyword;
         private ListView lwSort;
         private Panel pnAll;
         private Panel pnProCatalog;
@@ -215,7 +215,7 @@ namespace Calnelor
                 // an empty keyword, so the list never keeps the filter from a previous visit.
                 intDisplay = 1;
                 strSortBy = "`open_at` DESC";
-                txtKeywork.Text = "";
+                txtKeyword.Text = "";
                 btAll_Click(sender, e);
                 picShowKind.Image = Resources.kkp61_05;
                 loadLanguage(frmMain.strCurrentlanguage);

@@ -80,14 +80,14 @@ namespace Calnelor.Tests
             // searches ignore case.
             App.AddItem(105, "M009", 1, "Old manual", "0.1", "old.pdf", "/files/manual/M009");
             App.Click(lib, "picSearchBox_Click");
-            App.Ui(() => App.Get<TextBox>(lib, "txtKeywork").Text = "Manual");
-            App.Ui(() => App.Call(lib, "txtKeywork_KeyUp", lib, new KeyEventArgs(Keys.Enter)));
+            App.Ui(() => App.Get<TextBox>(lib, "txtKeyword").Text = "Manual");
+            App.Ui(() => App.Call(lib, "txtKeyword_KeyUp", lib, new KeyEventArgs(Keys.Enter)));
             Assert.Equal(new[] { "item_all_101_1", "item_all_104_1" }, Items(lib, "pnListAll").OrderBy(n => n));
 
             App.StopApi();
             try
             {
-                App.Ui(() => App.Call(lib, "txtKeywork_KeyUp", lib, new KeyEventArgs(Keys.Enter)));
+                App.Ui(() => App.Call(lib, "txtKeyword_KeyUp", lib, new KeyEventArgs(Keys.Enter)));
                 Assert.Equal(new[] { "item_all_101_1", "item_all_104_1", "item_all_105_1" }, Items(lib, "pnListAll").OrderBy(n => n));
             }
             finally

@@ -8,7 +8,7 @@ using Xunit;
 namespace Calnelor.Tests
 {
     /// <summary>
-    /// The rules of the local tables that the library jobs rest on, in a folder of their own.
+    /// The rules of the local tables that the library rests on, in a folder of their own.
     /// </summary>
     public class ModelTests
     {
