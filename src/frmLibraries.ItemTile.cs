@@ -10,13 +10,12 @@ namespace Calnelor
 {
     public partial class frmLibraries : Form
     {
-        
-/// <summary>
-/// Builds one clickable tile for a library item and adds it to pnListData; when pnListData is
-/// pnListAll the tile name gets an "all" prefix, so both lists can hold a tile for the same id and
-/// kind without a name clash.
-/// </summary>
-private void createItem(Panel pnListData, dynamic dynLibrary, int X = 0, int Y = 0, int width = 130, int height = 153)
+        /// <summary>
+        /// Builds one clickable tile for a library item and adds it to pnListData; when pnListData
+        /// is pnListAll the tile name gets an "all" prefix, so both lists can hold a tile for the
+        /// same id and kind without a name clash.
+        /// </summary>
+        private void createItem(Panel pnListData, dynamic dynLibrary, int X = 0, int Y = 0, int width = 130, int height = 153)
         {
             Panel panel = new Panel();
             Label itemName = new Label();
@@ -158,5 +157,5 @@ private void createItem(Panel pnListData, dynamic dynLibrary, int X = 0, int Y =
             }                     
             pnListData.Controls.Add(panel);
         }
-}
+    }
 }
