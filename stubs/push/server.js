@@ -40,9 +40,7 @@ const server = http.createServer((req, res) => {
   });
 });
 
-// The client stays on long polling: SocketIoClientDotNet 1.0.5 can lose an event it emits while
-// the transport is being upgraded to a WebSocket, such as the set_user sent right on connect.
-const io = require('socket.io')(server, { allowUpgrades: false });
+const io = require('socket.io')(server);
 io.on('connection', socket => {
   socket.on('set_user', json => {
     try {

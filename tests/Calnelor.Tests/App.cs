@@ -53,9 +53,6 @@ namespace Calnelor.Tests
             Process.Start("chmod", "+x " + browser).WaitForExit();
             Environment.SetEnvironmentVariable("BROWSER", browser);
             push = StartNode("stubs/push/server.js", 5081);
-            // The clients of earlier starts may still hold long polls to the push stub; the
-            // test's own calls to it must not queue behind them.
-            ServicePointManager.FindServicePoint(new Uri("http://127.0.0.1:5081")).ConnectionLimit = 100;
 
             // One UI thread for every start: WinForms under Mono posts completions (such as a
             // WebClient's) to the thread that first used them, so that thread must live on. After
