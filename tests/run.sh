@@ -18,14 +18,18 @@ if [ -z "${DISPLAY:-}" ]; then
   sleep 1
 fi
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: *//')
-# One process a test class, each with its results in test-results/; arguments go to each run.
+# One process a test, each with its results in test-results/; arguments go to each run. In a
+# process that already ran other starts, the Socket.IO client can lose a set_user it emits while
+# its transport is upgraded, so no test follows another in one process.
 rm -rf test-results
 mkdir -p test-results
 rc=0
 for file in tests/Calnelor.Tests/*Tests.cs; do
   class=$(basename "$file" .cs)
-  MONO_IOMAP=all mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-    tests/Calnelor.Tests/bin/Debug/net48/Calnelor.Tests.dll -noshadow -noappdomain -parallel none \
-    -class "Calnelor.Tests.$class" -xml "test-results/$class.xml" "$@" || rc=1
+  for test in $(grep -A1 '\[Fact\]' "$file" | sed -n 's/.*public void \([A-Za-z_0-9]*\)(.*/\1/p'); do
+    MONO_IOMAP=all mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+      tests/Calnelor.Tests/bin/Debug/net48/Calnelor.Tests.dll -noshadow -noappdomain -parallel none \
+      -method "Calnelor.Tests.$class.$test" -xml "test-results/$class.$test.xml" "$@" || rc=1
+  done
 done
 exit $rc
