@@ -34,6 +34,25 @@ namespace Calnelor.Tests
             Assert.DoesNotContain(203L, ((Newtonsoft.Json.Linq.JArray)shelf).Select(e => (long)e["dl_id"]));
         }
 
+        /// <summary>
+        /// Under Mono, web calls refused at start have been seen to leave later replies in the same
+        /// process unread; tests/run.sh gives each test a process of its own.
+        /// </summary>
+        [Fact]
+        public void Start_WithoutTheServerListsLanguagesFromTheLangsResource()
+        {
+            try
+            {
+                App.Start(() => App.StopApi());
+                Assert.Equal(new[] { "cn", "en", "ja" }, frmMain.arrLanguages.Keys.OrderBy(k => k));
+                Assert.Equal(0, frmMain.objLogin.status);
+            }
+            finally
+            {
+                App.StartApi();
+            }
+        }
+
         [Fact]
         public void Main_OpensNoWindowWhileAnotherInstanceRuns()
         {
